@@ -6,6 +6,29 @@ namespace CarNotice.Model
     
     public partial class CarNotice_DBEntities : ObjectContext
     {
+        #region Constructors
+
+        public CarNotice_DBEntities() : base(SqlConfig.DataBaseConnectionString(), "CarNotice_DBEntities")
+        {
+            this.ContextOptions.LazyLoadingEnabled = true;
+            OnContextCreated();
+        }
+
+        public CarNotice_DBEntities(string connectionString) : base(connectionString, "CarNotice_DBEntities")
+        {
+            this.ContextOptions.LazyLoadingEnabled = true;
+            OnContextCreated();
+        }
+
+        public CarNotice_DBEntities(EntityConnection connection) : base(connection, "CarNotice_DBEntities")
+        {
+            this.ContextOptions.LazyLoadingEnabled = true;
+            OnContextCreated();
+        }
+
+        partial void OnContextCreated();
+
+        #endregion
         #region ObjectSet Properties
     
         /// <summary>
@@ -47,6 +70,13 @@ namespace CarNotice.Model
             get { return _carInfo != null ? _carInfo : (_carInfo = CreateObjectSet<CarInfo>("CarInfo")); }
         }
     
+        private ObjectSet<CarLogs> _carLogs;
+        public ObjectSet<CarLogs> CarLogs
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return _carLogs != null ? _carLogs : (_carLogs = CreateObjectSet<CarLogs>("CarLogs")); }
+        }
+    
         private ObjectSet<ChassisInfo> _chassisInfo;
         public ObjectSet<ChassisInfo> ChassisInfo
         {
@@ -54,15 +84,11 @@ namespace CarNotice.Model
             get { return _chassisInfo != null ? _chassisInfo : (_chassisInfo = CreateObjectSet<ChassisInfo>("ChassisInfo")); }
         }
     
-        /// <summary>
-        /// Entity set, type and property all keep the lowercase name city, so queries and the
-        /// AddTocity method use it as written.
-        /// </summary>
-        private ObjectSet<city> _city;
-        public ObjectSet<city> city
+        private ObjectSet<Citys> _city;
+        public ObjectSet<Citys> Citys
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { return _city != null ? _city : (_city = CreateObjectSet<city>("city")); }
+            get { return _city != null ? _city : (_city = CreateObjectSet<Citys>("Citys")); }
         }
     
         private ObjectSet<ContactsInfo> _contactsInfo;
@@ -144,6 +170,13 @@ namespace CarNotice.Model
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get { return _orderFiles != null ? _orderFiles : (_orderFiles = CreateObjectSet<OrderFiles>("OrderFiles")); }
+        }
+    
+        private ObjectSet<Order_Other> _order_Other;
+        public ObjectSet<Order_Other> Order_Other
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get { return _order_Other != null ? _order_Other : (_order_Other = CreateObjectSet<Order_Other>("Order_Other")); }
         }
     
         private ObjectSet<PartsAlbum> _partsAlbum;
@@ -234,17 +267,21 @@ namespace CarNotice.Model
         }
     
         [MethodImpl(MethodImplOptions.NoInlining)]
+        public void AddToCarLogs(CarLogs carLogs)
+        {
+            base.AddObject("CarLogs", carLogs);
+        }
+    
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public void AddToChassisInfo(ChassisInfo chassisInfo)
         {
             base.AddObject("ChassisInfo", chassisInfo);
         }
     
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void AddTocity(city city)
+        public void AddToCitys(Citys city)
         {
-            // The set name is the lowercase "city", matching the property and entity type of that
-            // name.
-            base.AddObject("city", city);
+            base.AddObject("Citys", city);
         }
     
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -313,6 +350,12 @@ namespace CarNotice.Model
         public void AddToOrderFiles(OrderFiles orderFiles)
         {
             base.AddObject("OrderFiles", orderFiles);
+        }
+    
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void AddToOrder_Other(Order_Other order_Other)
+        {
+            base.AddObject("Order_Other", order_Other);
         }
     
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -40,7 +40,7 @@ namespace CarNotice.Model
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
-        public global::System.String CompanyName
+        public global::System.String DWMC
         {
             get
             {
@@ -60,7 +60,7 @@ namespace CarNotice.Model
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
-        public global::System.String ContactPerson
+        public global::System.String LXR
         {
             get
             {
@@ -77,7 +77,7 @@ namespace CarNotice.Model
     
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMember()]
-        public global::System.String ContactPhone
+        public global::System.String LXDH
         {
             get
             {

@@ -487,6 +487,23 @@ namespace CarNotice.Model
         }
         private string _PhoneMachineCode;
 
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [DataMemberAttribute()]
+        public short PhoneRole
+        {
+            get
+            {
+                return _PhoneRole;
+            }
+            set
+            {
+                ReportPropertyChanging("PhoneRole");
+                _PhoneRole = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("PhoneRole");
+            }
+        }
+        private short _PhoneRole;
+
         #endregion
 
     

@@ -199,6 +199,23 @@ namespace CarNotice.Model
                 ReportPropertyChanged(ResourceStrings.StringLookup.GetString(3102));
             }
         }
+    
+        [EdmScalarProperty(EntityKeyProperty=false, IsNullable=false)]
+        [DataMember()]
+        public global::System.Int32 PayTerminal
+        {
+            get
+            {
+                return _PayTerminal;
+            }
+            set
+            {
+                ReportPropertyChanging("PayTerminal");
+                _PayTerminal = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("PayTerminal");
+            }
+        }
+        private int _PayTerminal;
 
         #endregion
 

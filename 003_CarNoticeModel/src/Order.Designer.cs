@@ -16,9 +16,9 @@ namespace CarNotice.Model
             Order order = new Order();
             order.ID = id;
             order.MemberId = memberId;
-            order.InvoiceType = fPLX;
-            order.OrderStatus = dDZT;
-            order.OrderDate = dDRQ;
+            order.FPLX = fPLX;
+            order.DDZT = dDZT;
+            order.DDRQ = dDRQ;
             return order;
         }
         #region 基元属性
@@ -70,7 +70,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.String ContractNo
+        public global::System.Nullable<global::System.Int64> HTBH
         {
             get
             {
@@ -80,18 +80,18 @@ namespace CarNotice.Model
             {
                 OnContractNoChanging(value);
                 ReportPropertyChanging("HTBH");
-                _ContractNo = StructuralObject.SetValidValue(value, true);
+                _ContractNo = StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HTBH");
                 OnContractNoChanged();
             }
         }
-        private global::System.String _ContractNo;
-        partial void OnContractNoChanging(global::System.String value);
+        private Nullable<global::System.Int64> _ContractNo;
+        partial void OnContractNoChanging(Nullable<global::System.Int64> value);
         partial void OnContractNoChanged();
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.String UnitName
+        public global::System.String DWMC
         {
             get
             {
@@ -112,7 +112,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.String ContactPerson
+        public global::System.String LXR
         {
             get
             {
@@ -133,7 +133,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.String ContactPhone
+        public global::System.String LXDH
         {
             get
             {
@@ -154,7 +154,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.Nullable<global::System.Int32> Quantity
+        public global::System.Nullable<global::System.Int32> DCSL
         {
             get
             {
@@ -175,7 +175,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.Nullable<global::System.DateTime> DepartureTime
+        public global::System.Nullable<global::System.DateTime> CCSJ
         {
             get
             {
@@ -217,7 +217,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.Nullable<global::System.Int64> TrackingStaffId
+        public global::System.Nullable<global::System.Int64> GDRYID
         {
             get
             {
@@ -238,7 +238,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.String VehicleName
+        public global::System.String CLMC
         {
             get
             {
@@ -259,7 +259,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.String VehicleModel
+        public global::System.String ZCXH
         {
             get
             {
@@ -280,7 +280,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.String ProductModel
+        public global::System.String DPXH
         {
             get
             {
@@ -301,7 +301,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.String VinNumber
+        public global::System.String CJHM
         {
             get
             {
@@ -322,7 +322,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.String EngineModel
+        public global::System.String FDJXH
         {
             get
             {
@@ -343,7 +343,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.String EngineManufacturer
+        public global::System.String FDJCJ
         {
             get
             {
@@ -364,7 +364,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.String Mileage
+        public global::System.String GL
         {
             get
             {
@@ -385,7 +385,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.String TireSpec
+        public global::System.String LTGG
         {
             get
             {
@@ -406,7 +406,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.String Remark
+        public global::System.String ZJ
         {
             get
             {
@@ -448,7 +448,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.String Brand
+        public global::System.String DPPZ
         {
             get
             {
@@ -469,7 +469,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.String Category
+        public global::System.String GZPZ
         {
             get
             {
@@ -490,7 +490,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.String Specification
+        public global::System.String TZYS
         {
             get
             {
@@ -511,7 +511,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.String Location
+        public global::System.String CSWZ
         {
             get
             {
@@ -532,7 +532,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.String SpecNo
+        public global::System.String GGDH
         {
             get
             {
@@ -574,7 +574,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.Nullable<global::System.Int64> WorkCenterId
+        public global::System.Nullable<global::System.Int64> GZCID
         {
             get
             {
@@ -595,7 +595,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.Nullable<global::System.Decimal> UnitPrice
+        public global::System.Nullable<global::System.Decimal> YRDJ
         {
             get
             {
@@ -616,7 +616,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.Nullable<global::System.Decimal> Cost
+        public global::System.Nullable<global::System.Decimal> DPCB
         {
             get
             {
@@ -637,7 +637,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
-        public global::System.Int32 InvoiceType
+        public global::System.Int32 FPLX
         {
             get
             {
@@ -658,7 +658,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.Nullable<global::System.Decimal> Discount
+        public global::System.Nullable<global::System.Decimal> YHWK
         {
             get
             {
@@ -679,7 +679,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.Nullable<global::System.Decimal> Price
+        public global::System.Nullable<global::System.Decimal> DPRP
         {
             get
             {
@@ -700,7 +700,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.Nullable<global::System.Decimal> Amount
+        public global::System.Nullable<global::System.Decimal> GZRP
         {
             get
             {
@@ -721,7 +721,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.Nullable<global::System.Decimal> TotalPrice
+        public global::System.Nullable<global::System.Decimal> ZCCP
         {
             get
             {
@@ -742,7 +742,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
-        public global::System.Int32 OrderStatus
+        public global::System.Int32 DDZT
         {
             get
             {
@@ -763,7 +763,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [DataMemberAttribute()]
-        public global::System.DateTime OrderDate
+        public global::System.DateTime DDRQ
         {
             get
             {
@@ -805,7 +805,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.Nullable<global::System.Boolean> IsQuoteTemplate
+        public global::System.Nullable<global::System.Boolean> SFBJMB
         {
             get
             {
@@ -826,7 +826,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.Nullable<global::System.Boolean> IsEntrusted
+        public global::System.Nullable<global::System.Boolean> SFWTJL
         {
             get
             {
@@ -847,7 +847,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.String QuoteRemark
+        public global::System.String BJMBBZ
         {
             get
             {
@@ -868,7 +868,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.String EntrustTemplate
+        public global::System.String WTJLMB
         {
             get
             {
@@ -889,7 +889,7 @@ namespace CarNotice.Model
         
         [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [DataMemberAttribute()]
-        public global::System.Nullable<global::System.Decimal> WorkCost
+        public global::System.Nullable<global::System.Decimal> GZCB
         {
             get
             {
@@ -907,6 +907,195 @@ namespace CarNotice.Model
         private Nullable<global::System.Decimal> _WorkCost;
         partial void OnWorkCostChanging(Nullable<global::System.Decimal> value);
         partial void OnWorkCostChanged();
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.Nullable<global::System.Int64> AdminId
+        {
+            get
+            {
+                return _AdminId;
+            }
+            set
+            {
+                OnAdminIdChanging(value);
+                ReportPropertyChanging("AdminId");
+                _AdminId = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("AdminId");
+                OnAdminIdChanged();
+            }
+        }
+        private Nullable<global::System.Int64> _AdminId;
+        partial void OnAdminIdChanging(Nullable<global::System.Int64> value);
+        partial void OnAdminIdChanged();
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.Nullable<global::System.DateTime> ZTDate
+        {
+            get
+            {
+                return _ZTDate;
+            }
+            set
+            {
+                OnZTDateChanging(value);
+                ReportPropertyChanging("ZTDate");
+                _ZTDate = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ZTDate");
+                OnZTDateChanged();
+            }
+        }
+        private Nullable<global::System.DateTime> _ZTDate;
+        partial void OnZTDateChanging(Nullable<global::System.DateTime> value);
+        partial void OnZTDateChanged();
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.Nullable<global::System.DateTime> ZCCKDate
+        {
+            get
+            {
+                return _ZCCKDate;
+            }
+            set
+            {
+                OnZCCKDateChanging(value);
+                ReportPropertyChanging("ZCCKDate");
+                _ZCCKDate = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ZCCKDate");
+                OnZCCKDateChanged();
+            }
+        }
+        private Nullable<global::System.DateTime> _ZCCKDate;
+        partial void OnZCCKDateChanging(Nullable<global::System.DateTime> value);
+        partial void OnZCCKDateChanged();
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.Nullable<global::System.Decimal> QTFYH
+        {
+            get
+            {
+                return _QTFYH;
+            }
+            set
+            {
+                OnQTFYHChanging(value);
+                ReportPropertyChanging("QTFYH");
+                _QTFYH = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("QTFYH");
+                OnQTFYHChanged();
+            }
+        }
+        private Nullable<global::System.Decimal> _QTFYH;
+        partial void OnQTFYHChanging(Nullable<global::System.Decimal> value);
+        partial void OnQTFYHChanged();
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.Nullable<global::System.Decimal> DJWKH
+        {
+            get
+            {
+                return _DJWKH;
+            }
+            set
+            {
+                OnDJWKHChanging(value);
+                ReportPropertyChanging("DJWKH");
+                _DJWKH = StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("DJWKH");
+                OnDJWKHChanged();
+            }
+        }
+        private Nullable<global::System.Decimal> _DJWKH;
+        partial void OnDJWKHChanging(Nullable<global::System.Decimal> value);
+        partial void OnDJWKHChanged();
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String ZYQ
+        {
+            get
+            {
+                return _ZYQ;
+            }
+            set
+            {
+                OnZYQChanging(value);
+                ReportPropertyChanging("ZYQ");
+                _ZYQ = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("ZYQ");
+                OnZYQChanged();
+            }
+        }
+        private global::System.String _ZYQ;
+        partial void OnZYQChanging(global::System.String value);
+        partial void OnZYQChanged();
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String WXCC
+        {
+            get
+            {
+                return _WXCC;
+            }
+            set
+            {
+                OnWXCCChanging(value);
+                ReportPropertyChanging("WXCC");
+                _WXCC = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("WXCC");
+                OnWXCCChanged();
+            }
+        }
+        private global::System.String _WXCC;
+        partial void OnWXCCChanging(global::System.String value);
+        partial void OnWXCCChanged();
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String GTCC
+        {
+            get
+            {
+                return _GTCC;
+            }
+            set
+            {
+                OnGTCCChanging(value);
+                ReportPropertyChanging("GTCC");
+                _GTCC = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("GTCC");
+                OnGTCCChanged();
+            }
+        }
+        private global::System.String _GTCC;
+        partial void OnGTCCChanging(global::System.String value);
+        partial void OnGTCCChanged();
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [DataMemberAttribute()]
+        public global::System.String YLSM
+        {
+            get
+            {
+                return _YLSM;
+            }
+            set
+            {
+                OnYLSMChanging(value);
+                ReportPropertyChanging("YLSM");
+                _YLSM = StructuralObject.SetValidValue(value, true);
+                ReportPropertyChanged("YLSM");
+                OnYLSMChanged();
+            }
+        }
+        private global::System.String _YLSM;
+        partial void OnYLSMChanging(global::System.String value);
+        partial void OnYLSMChanged();
 
         #endregion
 
@@ -916,30 +1105,30 @@ namespace CarNotice.Model
             [SoapIgnoreAttribute()]
             [DataMemberAttribute()]
             [EdmRelationshipNavigationPropertyAttribute("CarNotice_DBModel", "FK_Order_city", "city")]
-            public city city
+            public Citys Citys
             {
                 get
                 {
-                    return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<city>("CarNotice_DBModel.FK_Order_city", "city").Value;
+                    return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Citys>("CarNotice_DBModel.FK_Order_city", "city").Value;
                 }
                 set
                 {
-                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<city>("CarNotice_DBModel.FK_Order_city", "city").Value = value;
+                    ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Citys>("CarNotice_DBModel.FK_Order_city", "city").Value = value;
                 }
             }
             [BrowsableAttribute(false)]
             [DataMemberAttribute()]
-            public EntityReference<city> cityReference
+            public EntityReference<Citys> CitysReference
             {
                 get
                 {
-                    return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<city>("CarNotice_DBModel.FK_Order_city", "city");
+                    return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Citys>("CarNotice_DBModel.FK_Order_city", "city");
                 }
                 set
                 {
                     if ((value != null))
                     {
-                        ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<city>("CarNotice_DBModel.FK_Order_city", "city", value);
+                        ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Citys>("CarNotice_DBModel.FK_Order_city", "city", value);
                     }
                 }
             }
@@ -1068,6 +1257,25 @@ namespace CarNotice.Model
                     if ((value != null))
                     {
                         ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ContactsInfo>("CarNotice_DBModel.FK_Order_Order", "ContactsInfo", value);
+                    }
+                }
+            }
+            
+            [XmlIgnoreAttribute()]
+            [SoapIgnoreAttribute()]
+            [DataMemberAttribute()]
+            [EdmRelationshipNavigationPropertyAttribute("CarNotice_DBModel", "FK_Order_Other_Order", "Order_Other")]
+            public EntityCollection<Order_Other> Order_Other
+            {
+                get
+                {
+                    return ((IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Order_Other>("CarNotice_DBModel.FK_Order_Other_Order", "Order_Other");
+                }
+                set
+                {
+                    if ((value != null))
+                    {
+                        ((IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Order_Other>("CarNotice_DBModel.FK_Order_Other_Order", "Order_Other", value);
                     }
                 }
             }

@@ -1,3 +1,4 @@
+using System.Configuration;
 using System.Data.SqlClient;
 using System.Text;
 
@@ -8,11 +9,7 @@ namespace CarNotice.Model
     {
         public static string DataBaseConnectionString()
         {
-            string DataSource = "sqlhost.example";
-            string DataBase = "CarNotice_DB";
-            string UserId = "sa";
-            string PassWord = "YOUR_PASSWORD";
-            return SqlConfig.ConnectionString(DataSource, DataBase, UserId, PassWord);
+            return ConfigurationManager.ConnectionStrings["CarNotice_DBEntities"].ConnectionString;
         }
 
         /// <summary>
