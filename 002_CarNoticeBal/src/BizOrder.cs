@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Data.Entity;
 using CarNotice.Model;
 using Common;
 
@@ -451,7 +450,7 @@ namespace CarNotice.Bal
             }
             // Sorted by contract number newest first so that Skip/Take paging returns stable
             // pages.
-            var o = DataContext.CreateQuery<Order>(hql, pars.ToArray()).OrderByDescending(p => p.HTBH);
+            IQueryable<Order> o = DataContext.CreateQuery<Order>(hql, pars.ToArray()).OrderByDescending(p => p.HTBH);
             // The total is counted before paging, so it covers every match rather than just the
             // current page.
             totalCount = o.Count();

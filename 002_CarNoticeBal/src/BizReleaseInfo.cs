@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Common;
 using CarNotice.Model;
-using CarNotice.Dll;
 using System.Data.Objects;
 using System.Linq.Expressions;
 
@@ -304,15 +303,15 @@ namespace CarNotice.Bal
                 {
                     // In the true branch, the kind of child checked depends on type, and a null
                     // type or any other type adds nothing, so the result is empty.
-                    if (type == ReleaseType.CarAndChassis)
+                    if (type == ReleaseType.Car)
                     {
                         tempList.AddRange(result.Where(a => a.CarInfo.Count(p => p.OutPrice == "0" || p.OutPrice == null) == 0));
                     }
-                    if (type == ReleaseType.Car)
+                    if (type == ReleaseType.Chassis)
                     {
                         tempList.AddRange(result.Where(a => a.ChassisInfo.Count(p => p.OutPrice == "0" || p.OutPrice == null) == 0));
                     }
-                    if (type == ReleaseType.Chassis)
+                    if (type == ReleaseType.Modification)
                     {
                         tempList.AddRange(result.Where(a => a.ModificationInfo.Count(p =>  p.OutFileUrl == "" || p.OutFileUrl == null) == 0));
                     }
@@ -517,15 +516,15 @@ namespace CarNotice.Bal
                }
                else
                {
-                   if (type == ReleaseType.CarAndChassis)
+                   if (type == ReleaseType.Car)
                    {
                        tempList.AddRange(result.Where(a => a.CarInfo.Count(p => p.OutPrice == "0" || p.OutPrice == null) == 0));
                    }
-                   if (type == ReleaseType.Car)
+                   if (type == ReleaseType.Chassis)
                    {
                        tempList.AddRange(result.Where(a => a.ChassisInfo.Count(p => p.OutPrice == "0" || p.OutPrice == null) == 0));
                    }
-                   if (type == ReleaseType.Chassis)
+                   if (type == ReleaseType.Modification)
                    {
                        tempList.AddRange(result.Where(a => a.ModificationInfo.Count(p => p.OutFileUrl == "" || p.OutFileUrl == null) == 0));
                    }
@@ -578,9 +577,9 @@ namespace CarNotice.Bal
             parameter.Add(new ObjectParameter("auditState", (int)ReleaseAuditState.Pass));
 
             hqlSelect += " and c.Type=@type";
-            parameter.Add(new ObjectParameter("type", (int)ReleaseType.Chassis));
+            parameter.Add(new ObjectParameter("type", (int)ReleaseType.Modification));
 
-            // Only live (AdTimeOut after now), approved Chassis-type ads are fetched. The
+            // Only live (AdTimeOut after now), approved Modification-type ads are fetched. The
             // car-model match below runs in memory over every one of them.
             var result = DataContext.CreateQuery<ReleaseInfo>(hqlSelect, parameter.ToArray()).OrderByDescending(p => p.ReleaseTime);
 
@@ -772,9 +771,9 @@ namespace CarNotice.Bal
             parameter.Add(new ObjectParameter("auditState", (int)ReleaseAuditState.Pass));
 
             hqlSelect += " and c.ReleaseInfo.Type=@type";
-            parameter.Add(new ObjectParameter("type", (int)ReleaseType.Car));
+            parameter.Add(new ObjectParameter("type", (int)ReleaseType.Chassis));
 
-            // Chassis of live, approved Car-type ads with the given model and engine model,
+            // Chassis of live, approved Chassis-type ads with the given model and engine model,
             // ordered by Price.
             var result = DataContext.CreateQuery<ChassisInfo>(hqlSelect, parameter.ToArray()).OrderBy(p => p.Price).ToList();
 
@@ -946,7 +945,7 @@ namespace CarNotice.Bal
 
         /// <summary>
         /// Marks the same rows as Delete for removal but does not save; the caller must call
-        /// SaveChanges. ModificationAlbum rows are not deleted here.
+        /// SaveChanges.
         /// </summary>
         public void DeleteNoSave(long releaseId)
         {
@@ -959,9 +958,12 @@ namespace CarNotice.Bal
             {
                 DataContext.ChassisInfo.DeleteObject(item);
             }
-            // Unlike in Delete, the modification's album rows are not removed first.
             foreach (var item in release.ModificationInfo.ToArray())
             {
+                foreach (var modificationAlbum in item.ModificationAlbum.ToArray())
+                {
+                    DataContext.ModificationAlbum.DeleteObject(modificationAlbum);
+                }
                 DataContext.ModificationInfo.DeleteObject(item);
 
             }
@@ -1172,10 +1174,12 @@ namespace CarNotice.Bal
 
                 if (release.ModificationInfo != null)
                 {
-                    // ModificationAlbum rows of the removed modification are not deleted here,
-                    // unlike in Delete.
                     foreach (var item in release.ModificationInfo.ToArray())
                     {
+                        foreach (var modificationAlbum in item.ModificationAlbum.ToArray())
+                        {
+                            DataContext.ModificationAlbum.DeleteObject(modificationAlbum);
+                        }
                         DataContext.ModificationInfo.DeleteObject(item);
                     }
 

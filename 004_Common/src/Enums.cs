@@ -19,8 +19,6 @@ namespace Common
         [Description("整车")]
         Car = 3,
         下载单机版一汽大众车型 = Car,
-        [Description("整车和底盘")]
-        CarAndChassis = 4,
     }
 
     /// <summary>
