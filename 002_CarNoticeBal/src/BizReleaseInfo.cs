@@ -72,13 +72,13 @@ namespace CarNotice.Bal
         }
 
         /// <summary>
-        /// Returns the id of this member's existing Car ad with the same company and model, or null
+        /// Returns the id of this member's existing Chassis ad with the same company and model, or null
         /// if there is none. When several match, any one of them may come back, since there is no
         /// ordering.
         /// </summary>
         public long? RepeaterRelease(long memberId, string model,string releaseCompany)
         {
-            var release = DataContext.ReleaseInfo.Where(p => p.MemberId == memberId && p.ReleaseCompany==releaseCompany&&p.Model == model && p.Type == (int)ReleaseType.Car).FirstOrDefault();
+            var release = DataContext.ReleaseInfo.Where(p => p.MemberId == memberId && p.ReleaseCompany==releaseCompany&&p.Model == model && p.Type == (int)ReleaseType.Chassis).FirstOrDefault();
             if (release != null)
             {
                 return release.ReleaseId;
