@@ -8,16 +8,12 @@ using System.Windows.Forms;
 using Aspose.Cells;
 using CarNotice.Bal;
 using CarNotice.Model;
-using CarNotice.Model.CarNotice;
 using System.Management;
 using Microsoft.Win32;
-using CSkin;
 using System.ServiceModel;
 using System.Diagnostics;
 using System.Threading;
-using CarNotice.Model.DTO;
 using Common;
-using 汽车公告查询软件.WCF;
 
 
 namespace 汽车公告查询软件
