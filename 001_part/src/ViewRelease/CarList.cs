@@ -22,17 +22,17 @@ namespace 汽车公告查询软件.ViewRelease
         /// <summary>
         /// 进行数据刷新
         /// </summary>
-        public System.Collections.Generic.List<ReleaseInfo> Search()
+        public System.Collections.Generic.List<CarNotice.Model.ReleaseInfo> Search()
         {
             BizReleaseInfo provider = new BizReleaseInfo();
             /*获取底盘型号查询信息*/
-            var chassisInfo = provider.SearchNoPage(ChassisInfoModel, ReleaseType.下载单机版一汽大众车型);
+            var chassisInfo = provider.SearchNoPage(ChassisInfoModel, ReleaseType.Car);
 
             /*获取产品型号查询信息*/
-            var modificationInfo = provider.SearchNoPage(ModificationModel, ReleaseType.下载单机版一汽大众车型);
+            var modificationInfo = provider.SearchNoPage(ModificationModel, ReleaseType.Car);
 
 
-            System.Collections.Generic.List<ReleaseInfo> releaseInfoList = new System.Collections.Generic.List<ReleaseInfo>();
+            System.Collections.Generic.List<CarNotice.Model.ReleaseInfo> releaseInfoList = new System.Collections.Generic.List<CarNotice.Model.ReleaseInfo>();
 
 
             // A query result is added only when its model string is non-empty, so an empty model

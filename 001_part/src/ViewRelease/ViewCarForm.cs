@@ -14,7 +14,7 @@ namespace 汽车公告查询软件.ViewRelease
 {
     public partial class ViewCarForm : CCSkinMain
     {
-        public delegate void ShowReleaseInfoDelegate(List<ReleaseInfo> release);
+        public delegate void ShowReleaseInfoDelegate(List<CarNotice.Model.ReleaseInfo> release);
 
         public String ChassisInfoModel { get; set; }
 
@@ -101,7 +101,7 @@ namespace 汽车公告查询软件.ViewRelease
             }
         }
 
-        public void BindListBox(List<ReleaseInfo> release)
+        public void BindListBox(List<CarNotice.Model.ReleaseInfo> release)
         {
             ibcListBox.LeftDisplayMember = "ReleaseCompany";
             ibcListBox.RightDisplayMember = "ReleaseCarType";
