@@ -233,7 +233,7 @@ namespace 汽车公告查询软件.CarManager
         public void BindData()
         {
             BizReleaseInfo bll = new BizReleaseInfo();
-            ReleaseInfo model = bll.Select((long)ReleaseId);
+            CarNotice.Model.ReleaseInfo model = bll.Select((long)ReleaseId);
             txtReleaseCompany.Text = model.ReleaseCompany;
             txtReleaseName.Text = model.ReleaseName;
             txtReleasePhone.Text = model.ReleasePhone;
@@ -244,6 +244,8 @@ namespace 汽车公告查询软件.CarManager
             cbAdTime.Text = model.AdDayNumber.ToString() + "天";
             lbAdTimeOut.Text = model.AdTimeOut.ToString();
             lbReleaseTime.Text = model.ReleaseTime.ToString();
+            汽车公告查询软件.Common.FormHelper.BindAdDayNumber(cbAdTime, ndCustomDay, model.AdDayNumber);
+            lbAdTimeOut.Text = model.AdTimeOut.ToString();
             // AuditState 1 exposes the link to the rejection reason.
             if (model.AuditState == 1)
             {
@@ -679,13 +681,13 @@ namespace 汽车公告查询软件.CarManager
             switch (EditType)
             {
                 case "add":
-                    bll.Add(Singleton.MemberInfo.MemberId, null, txtReleaseCompany.Text, txtReleaseName.Text, txtReleasePhone.Text, "", "", "", Convert.ToInt32(cbAdTime.SelectedValue), releaseModel, ReleaseType.Car, carReleaseType, null, CarInfo_info, null, null, null, Convert.ToDateTime(lbReleaseTime.Text), global::Common.Helper.TimeFormat(lbAdTimeOut.Text), false, false, false);
+                    bll.Add(Singleton.MemberInfo.MemberId, null, txtReleaseCompany.Text, txtReleaseName.Text, txtReleasePhone.Text, "", "", "", 汽车公告查询软件.Common.FormHelper.GetAdDayNumber(cbAdTime, ndCustomDay), releaseModel, ReleaseType.Car, carReleaseType, null, CarInfo_info, null, null, null, Convert.ToDateTime(lbReleaseTime.Text), global::Common.Helper.TimeFormat(lbAdTimeOut.Text), false, false, false);
                     // The customer service phone is read from system configuration at the moment
                     // of saving.
                     mamessge = "发布成功！\r您的信息需要审核，8小时内审核通过，如有问题电话联系" + new BizSysConfig().Search().CsPhone;
                     break;
                 case "edit":
-                    bll.Edit(false, (long)ReleaseId, txtReleaseCompany.Text, txtReleaseName.Text, txtReleasePhone.Text, "", "", "", Convert.ToInt32(cbAdTime.SelectedValue), releaseModel, carReleaseType, null, CarInfo_info, null, null, null, global::Common.Helper.TimeFormat(lbAdTimeOut.Text), Convert.ToDateTime(lbReleaseTime.Text), false, false, false);
+                    bll.Edit(false, (long)ReleaseId, txtReleaseCompany.Text, txtReleaseName.Text, txtReleasePhone.Text, "", "", "", 汽车公告查询软件.Common.FormHelper.GetAdDayNumber(cbAdTime, ndCustomDay), releaseModel, carReleaseType, null, CarInfo_info, null, null, null, global::Common.Helper.TimeFormat(lbAdTimeOut.Text), Convert.ToDateTime(lbReleaseTime.Text), false, false, false);
                     mamessge = "修改成功！\r您的信息需要重新进行审核，8小时内审核通过，如有问题电话联系" + new BizSysConfig().Search().CsPhone;
                     break;
                 default:

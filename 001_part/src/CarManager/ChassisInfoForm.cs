@@ -95,10 +95,10 @@ namespace 汽车公告查询软件.CarManager
         {
             BizReleaseInfo biz = new BizReleaseInfo();
             // ReleaseId must be non-null here. Load calls this only when ReleaseId is above zero.
-            ReleaseInfo model = biz.Select((long)ReleaseId);
+            CarNotice.Model.ReleaseInfo model = biz.Select((long)ReleaseId);
 
             //底盘信息
-            List<ChassisInfo> ChassisInfo = model.ChassisInfo;
+            List<ChassisInfo> ChassisInfo = model.ChassisInfo.ToList();
 
             this.txtReleaseCompany.Text = model.ReleaseCompany;
             this.txtReleaseName.Text = model.ReleaseName;
@@ -113,6 +113,9 @@ namespace 汽车公告查询软件.CarManager
 
             this.lbAdTimeOut.Text = model.AdTimeOut.ToString();
             this.lbReleaseTime.Text = model.ReleaseTime.ToString();
+            FormHelper.BindAdDayNumber(cbAdTime, ndCustomDay, model.AdDayNumber);
+            this.lbAdTimeOut.Text = model.AdTimeOut.ToString();
+            OldGgts = cbAdTime.Text;
             this.txtModel_DP.Text = model.Model;
 
             // AuditState 1 shows the link to the refusal reason stored in AuditReason.
@@ -352,19 +355,19 @@ namespace 汽车公告查询软件.CarManager
                     long? releaseNumber = releaseInfo.RepeaterRelease(Singleton.MemberInfo.MemberId,txtModel_DP.Text,txtReleaseCompany.Text);
                     if (releaseNumber != null && releaseNumber>0)
                     {
-                        releaseInfo.AppendChassisInfo((long)releaseNumber, txtReleaseCompany.Text, txtReleaseName.Text, txtReleasePhone.Text, Convert.ToInt32(cbAdTime.SelectedValue), ChassisInfo, Convert.ToDateTime(lbReleaseTime.Text), Helper.TimeFormat(lbAdTimeOut.Text));
+                        releaseInfo.AppendChassisInfo((long)releaseNumber, txtReleaseCompany.Text, txtReleaseName.Text, txtReleasePhone.Text, FormHelper.GetAdDayNumber(cbAdTime, ndCustomDay), ChassisInfo, Convert.ToDateTime(lbReleaseTime.Text), Helper.TimeFormat(lbAdTimeOut.Text));
                         msg = "发布成功！\r因您录入过相同的广告信息，您的此条信息将追加并覆盖之前的信息！\r您的信息需要审核，8小时内审核通过，如有问题电话联系" + (new BizSysConfig().Search().CsPhone);
                     }
                     else
                     {
                         // New ads are stored as chassis type with the combo's day count.
-                        releaseInfo.Add(Singleton.MemberInfo.MemberId, null, txtReleaseCompany.Text, txtReleaseName.Text, txtReleasePhone.Text, "", "", "", Convert.ToInt32(cbAdTime.SelectedValue), txtModel_DP.Text, ReleaseType.chasiss, null, null, null, ChassisInfo, null, null, Convert.ToDateTime(lbReleaseTime.Text), Helper.TimeFormat(lbAdTimeOut.Text), false, false, false);
+                        releaseInfo.Add(Singleton.MemberInfo.MemberId, null, txtReleaseCompany.Text, txtReleaseName.Text, txtReleasePhone.Text, "", "", "", FormHelper.GetAdDayNumber(cbAdTime, ndCustomDay), txtModel_DP.Text, ReleaseType.chasiss, null, null, null, ChassisInfo, null, null, Convert.ToDateTime(lbReleaseTime.Text), Helper.TimeFormat(lbAdTimeOut.Text), false, false, false);
                         msg = "发布成功！\r您的信息需要审核，8小时内审核通过，如有问题电话联系" + (new BizSysConfig().Search().CsPhone);
                     }
                     break;
                 case "edit":
                     // The edited ad goes back to review, as the message states.
-                    releaseInfo.Edit(false, (long)ReleaseId, txtReleaseCompany.Text, txtReleaseName.Text, txtReleasePhone.Text, "", "", "", Convert.ToInt32(cbAdTime.SelectedValue), txtModel_DP.Text, null, null, null, ChassisInfo, null, null, Helper.TimeFormat(lbAdTimeOut.Text), Convert.ToDateTime(lbReleaseTime.Text), false, false, false);
+                    releaseInfo.Edit(false, (long)ReleaseId, txtReleaseCompany.Text, txtReleaseName.Text, txtReleasePhone.Text, "", "", "", FormHelper.GetAdDayNumber(cbAdTime, ndCustomDay), txtModel_DP.Text, null, null, null, ChassisInfo, null, null, Helper.TimeFormat(lbAdTimeOut.Text), Convert.ToDateTime(lbReleaseTime.Text), false, false, false);
                     msg = "修改成功！\r您的信息需要重新进行审核，8小时内审核通过，如有问题电话联系" + (new BizSysConfig().Search().CsPhone);
 
                     //底盘发布天数修改，记录日志

@@ -67,7 +67,7 @@ namespace 汽车公告查询软件.CarManager
                 AuditState = Convert.ToInt32(cbAuditState.SelectedValue);
             }
             // Restricts the results to chassis listings.
-            ReleaseType? ReleaseType = Common.ReleaseType.底盘;
+            ReleaseType? ReleaseType = global::Common.ReleaseType.底盘;
             int? EgTypeId = null;
             // The page control counts pages from 1 but Search takes a zero-based index, so page 1
             // is sent as 0 and page 3 as 2.
@@ -88,7 +88,7 @@ namespace 汽车公告查询软件.CarManager
             ReleaseType,
             EgTypeId,
             PageIndex,
-            PageSize, out totalCount);
+            PageSize, out totalCount, null, null, null, null, null);
             // The page control uses the total count to work out the page count.
             pageControl.TotalCount = totalCount;
         }

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using CarNotice.Bal;
 using CarNotice.Model;
-using CarNotice.Model.SearchModel;
 
 namespace 汽车公告查询软件.CarManager
 {
@@ -59,7 +58,7 @@ namespace 汽车公告查询软件.CarManager
         {
            
             BizReleaseInfo _bizRelease = new BizReleaseInfo();
-            ReleaseInfo release = _bizRelease.Select(this.ReleaseId.Value);
+            CarNotice.Model.ReleaseInfo release = _bizRelease.Select(this.ReleaseId.Value);
             this.txtReleaseCompany.Text = release.ReleaseCompany;
             this.txtReleaseName.Text = release.ReleaseName;
             this.txtReleasePhone.Text = release.ReleasePhone;
@@ -70,6 +69,8 @@ namespace 汽车公告查询软件.CarManager
             this.lbAdTimeOut.Text = release.AdTimeOut.ToString();
 
             this.lbReleaseTime.Text = release.ReleaseTime.ToString();
+            汽车公告查询软件.Common.FormHelper.BindAdDayNumber(cbAdTime, ndCustomDay, release.AdDayNumber);
+            this.lbAdTimeOut.Text = release.AdTimeOut.ToString();
 
 
             this.txtModel_DP.Text = release.Model;
@@ -273,7 +274,7 @@ namespace 汽车公告查询软件.CarManager
             }
             if (string.IsNullOrEmpty(modificationInfoControl.FileName))
             {
-                CCWin.MessageBoxEx.Show("请上传次价格文件！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                CCWin.MessageBoxEx.Show("请上传此价格文件！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return;
             }
             if (string.IsNullOrEmpty(modificationInfoControl.Remark))
@@ -304,7 +305,7 @@ namespace 汽车公告查询软件.CarManager
                     // The expiry is stored from the label text as it was computed here, not
                     // recomputed from the day count.
                     _bizRelease.Add(Singleton.MemberInfo.MemberId, null, this.txtReleaseCompany.Text, this.txtReleaseName.Text,
-                     this.txtReleasePhone.Text, "", "", "", Convert.ToInt32 (cbAdTime.SelectedValue) , this.txtModel_DP.Text,
+                     this.txtReleasePhone.Text, "", "", "", 汽车公告查询软件.Common.FormHelper.GetAdDayNumber(cbAdTime, ndCustomDay) , this.txtModel_DP.Text,
                      global::Common.ReleaseType.ModifyInformation, null,null, null, null, modificationInfo,null,
                     Convert.ToDateTime(this.lbReleaseTime.Text),
                     global::Common.Helper.TimeFormat(this.lbAdTimeOut.Text),false,false,false);
@@ -314,7 +315,7 @@ namespace 汽车公告查询软件.CarManager
                     // Editing keeps the existing id and passes whether a new file was uploaded, so
                     // the business layer can tell a kept file from a replaced one.
                     _bizRelease.EditForModificationLocal(false, this.ReleaseId.Value, this.txtReleaseCompany.Text, this.txtReleaseName.Text,
-                     this.txtReleasePhone.Text, "", "", "", Convert.ToInt32(cbAdTime.SelectedValue), this.txtModel_DP.Text,
+                     this.txtReleasePhone.Text, "", "", "", 汽车公告查询软件.Common.FormHelper.GetAdDayNumber(cbAdTime, ndCustomDay), this.txtModel_DP.Text,
                       null, null, modificationInfo,
                         global::Common.Helper.TimeFormat(this.lbAdTimeOut.Text),
                     Convert.ToDateTime(this.lbReleaseTime.Text),false,false,false, modificationInfoControl.IsUpload,true);

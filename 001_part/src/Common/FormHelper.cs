@@ -89,16 +89,37 @@ namespace 汽车公告查询软件.Common
         }
 
         /// <summary>
+        /// 广告天数：选"自定义时间"(-2)时取自定义天数
+        /// </summary>
+        public static int GetAdDayNumber(CCWin.SkinControl.SkinComboBox comboBox, NumericUpDown customDay)
+        {
+            int day = System.Convert.ToInt32(comboBox.SelectedValue);
+            return day == -2 ? System.Convert.ToInt32(customDay.Value) : day;
+        }
+
+        /// <summary>
+        /// 读取的天数不在下拉项中时选"自定义时间"（最后一项）并填入天数；发布时间须已赋值
+        /// </summary>
+        public static void BindAdDayNumber(CCWin.SkinControl.SkinComboBox comboBox, NumericUpDown customDay, int adDayNumber)
+        {
+            if (comboBox.SelectedIndex <= 0)
+            {
+                comboBox.SelectedIndex = comboBox.Items.Count - 1;
+                customDay.Value = adDayNumber;
+            }
+        }
+
+        /// <summary>
         /// 用于将 IQueryable&lt;ReleaseInfo&gt; 转化为表格数据
         /// </summary>
-        public static DataTable BindReleaseToTable(IQueryable<ReleaseInfo> releaseInfos)
+        public static DataTable BindReleaseToTable(IQueryable<CarNotice.Model.ReleaseInfo> releaseInfos)
         {
             DataTable dataSorce = new DataTable();
             dataSorce.Columns.Add("ReleaseId");
             dataSorce.Columns.Add("ReleaseCompany");
             dataSorce.Columns.Add("ReleaseTime");
 
-            foreach (ReleaseInfo r in releaseInfos)
+            foreach (CarNotice.Model.ReleaseInfo r in releaseInfos)
             {
                 DataRow dr = dataSorce.NewRow();
                 dr["ReleaseId"] = r.ReleaseId;
@@ -120,7 +141,7 @@ namespace 汽车公告查询软件.Common
         /// <summary>
         /// 用于将 List&lt;ReleaseInfo&gt; 转化为表格数据
         /// </summary>
-        public static DataTable BindReleaseToTable(List<ReleaseInfo> releaseInfos)
+        public static DataTable BindReleaseToTable(List<CarNotice.Model.ReleaseInfo> releaseInfos)
         {
             DataTable dataSorce = new DataTable();
             dataSorce.Columns.Add("ReleaseId");
@@ -130,7 +151,7 @@ namespace 汽车公告查询软件.Common
             // columns.
             dataSorce.Columns.Add("ReleaseCarType");
 
-            foreach (ReleaseInfo r in releaseInfos)
+            foreach (CarNotice.Model.ReleaseInfo r in releaseInfos)
             {
                 DataRow dr = dataSorce.NewRow();
                 dr["ReleaseId"] = r.ReleaseId;

@@ -56,6 +56,13 @@ namespace 汽车公告查询软件.UserControls
 
             //计算一共有多少页
             PageCount = TotalCount % PageSize == 0 ? TotalCount / PageSize : TotalCount / PageSize + 1;
+            // 当前页已超出总页数（如删除了最后一页仅有的一条）时回到最后一页重新取数
+            if (PageCount > 0 && PageIndex > PageCount && PageChange != null)
+            {
+                PageIndex = PageCount;
+                PageChange();
+                return;
+            }
 
             //设置页面信息显示
             lbPageMessage.Text = "共有 " + TotalCount.ToString() + " 条记录，当前第 " + PageIndex.ToString() + "/" + PageCount.ToString() + " 页";
