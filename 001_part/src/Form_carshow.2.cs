@@ -55,6 +55,7 @@ namespace 汽车公告查询软件
 							{
 								UserInfo.OpenSoftForm osform = new UserInfo.OpenSoftForm();
 								osform.ShowDialog();
+								return_form_carlist();
 							}));
 							return;
 						}
@@ -78,6 +79,7 @@ namespace 汽车公告查询软件
 			// This is set before any record is read, so other forms can reach this one even when
 			// nothing is found.
 			Singleton.CarshowForm = this;
+			if (reader == null) return;
 			if (!reader.HasRows)
 			{
 				MessageBox.Show("没有找到车辆！\r\n可能是公告批次升级后原车辆公告已经删除导致");
@@ -774,7 +776,7 @@ namespace 汽车公告查询软件
 			else
 			{
 				if (str.IndexOf('\r') != -1)
-					str = str.Replace("\r", "\r\n");
+					str = str.Replace("\r\n", "\r").Replace("\r", "\r\n");
 				else if (str.IndexOf('\n') != -1)
 					str = str.Replace("\n", "\r\n");
 			}

@@ -10,6 +10,7 @@ using System.Data.SQLite;
 using CarNotice.Model;
 using CarNotice.Bal;
 using WPS;
+using 汽车公告查询软件.Common;
 
 namespace 汽车公告查询软件
 {
@@ -163,7 +164,7 @@ namespace 汽车公告查询软件
                 //1.建立新的WPS文档
                 wpsapplication.CreateNewDocument();
 
-                if (pictureBox1.ImageLocation != "")
+                if (!string.IsNullOrEmpty(pictureBox1.ImageLocation))
                 {
                     string pic_path = "";
                     // A "/" after the first character means a URL, which is passed as is. Anything

@@ -338,7 +338,6 @@ namespace 汽车公告查询软件
             button11.BackgroundImage = Resources.ccc1;
         }
 
-        private delegate void return_Form_carlist();
         private void return_form_carlist()
         {
             // Tag must hold the owning Form1. A different object or null makes this cast or the

@@ -25,12 +25,11 @@ namespace 汽车公告查询软件 {
             e.Graphics.DrawString("产品号:", new Font(new FontFamily("宋体"), 10), Brushes.Black, 50, 80);
             e.Graphics.DrawString(textBox_cph.Text, new Font(new FontFamily("宋体"), 10), Brushes.Black, 110, 80);
             e.Graphics.DrawString("发布日期:", new Font(new FontFamily("宋体"), 10), Brushes.Black, 220, 80);
-            // This empty string keeps a place for the release date at the same x position as the
-            // other date value. Nothing is printed there.
-            e.Graphics.DrawString("", new Font(new FontFamily("宋体"), 10), Brushes.Black, 290, 80);
+            e.Graphics.DrawString(textBox_sxrq.Text, new Font(new FontFamily("宋体"), 10), Brushes.Black, 290, 80);
 
             //二维码
-            e.Graphics.DrawImage(pictureBox1.Image, 500, 60, 250, 180);
+            if (pictureBox1.Image != null)
+                e.Graphics.DrawImage(pictureBox1.Image, 500, 60, 250, 180);
 
             e.Graphics.DrawString("产品ID:", new Font(new FontFamily("宋体"), 10), Brushes.Black, 50, 105);
             e.Graphics.DrawString(textBox_cpno.Text, new Font(new FontFamily("宋体"), 10), Brushes.Black, 110, 105);
@@ -141,7 +140,7 @@ namespace 汽车公告查询软件 {
             e.Graphics.DrawString("4:", new Font(new FontFamily("宋体"), 10), Brushes.Black, 50, 840);
 
             e.Graphics.DrawString("油耗:", new Font(new FontFamily("宋体"), 10), Brushes.Black, 50, 890);
-            e.Graphics.DrawString("", new Font(new FontFamily("宋体"), 10), Brushes.Black, 110, 890);
+            e.Graphics.DrawString(txtYH.Text, new Font(new FontFamily("宋体"), 10), Brushes.Black, 110, 890);
 
 
 
@@ -149,12 +148,9 @@ namespace 汽车公告查询软件 {
             e.Graphics.DrawString("企业", new Font(new FontFamily("宋体"), 10), Brushes.Black, 180, 930);
             e.Graphics.DrawString("商标", new Font(new FontFamily("宋体"), 10), Brushes.Black, 450, 930);
             e.Graphics.DrawString("型号", new Font(new FontFamily("宋体"), 10), Brushes.Black, 550, 930);
-            // The labels above read company, trademark, model from left to right, but the values
-            // are drawn as model, company, trademark, so each value appears under a different
-            // label.
-            e.Graphics.DrawString(textBox_bsxh.Text, new Font(new FontFamily("宋体"), 10), Brushes.Black, 180, 960);
-            e.Graphics.DrawString(textBox_bsqy.Text, new Font(new FontFamily("宋体"), 10), Brushes.Black, 450, 960);
-            e.Graphics.DrawString(textBox_bssb.Text, new Font(new FontFamily("宋体"), 10), Brushes.Black, 550, 960);
+            e.Graphics.DrawString(textBox_bsqy.Text, new Font(new FontFamily("宋体"), 10), Brushes.Black, 180, 960);
+            e.Graphics.DrawString(textBox_bssb.Text, new Font(new FontFamily("宋体"), 10), Brushes.Black, 450, 960);
+            e.Graphics.DrawString(textBox_bsxh.Text, new Font(new FontFamily("宋体"), 10), Brushes.Black, 550, 960);
 
 
             e.Graphics.DrawString("其它:", new Font(new FontFamily("宋体"), 10), Brushes.Black, 50, 1020);

@@ -75,7 +75,7 @@ namespace 汽车公告查询软件
                     common.InsertValue("edzk", textBox_edzk.Text);
                     common.InsertValue("gczl", textBox_gczl.Text);
                     common.InsertValue("qpck", textBox_zcrs.Text);
-                    common.InsertValue("zaizl", textBox_gbaz.Text);
+                    common.InsertValue("zaizl", textBox_zaizl.Text);
                     common.InsertValue("jjlqj", textBox_jjlq.Text);
                     common.InsertValue("qxhx", textBox_qxhx.Text);
                     common.InsertValue("zs", textBox_zs.Text);
@@ -321,8 +321,7 @@ namespace 汽车公告查询软件
                 return;
             }
             //图片
-            string imgStr = "<img src=\"" + Application.StartupPath
-                + "\\picture\\" + textBox_pc.Text.Trim() + "\\" + pic1 + ".jpg\" width=\"50%\" >";
+            string imgStr = "<img src=\"" + Path.GetFullPath(Path.Combine(Form1.picturepath, PCForDB, pic1 + ".jpg")) + "\" width=\"50%\" >";
             html = html.Replace("{pic}", imgStr);
 
             html = html.Replace("{title}", textBox_cpxh.Text.Trim());
@@ -413,19 +412,19 @@ namespace 汽车公告查询软件
                     html = html.Replace("{dpmc}", "");
                     html = html.Replace("{dppp}", "");
                     html = html.Replace("{dpqy}", "");
-                    html = html.Replace("{dp_ckg}", "");
-                    html = html.Replace("{dp_lts}", "");
-                    html = html.Replace("{dp_jjlqj}", "");
-                    html = html.Replace("{dp_ltgg}", "");
-                    html = html.Replace("{dp_thps}", "");
-                    html = html.Replace("{dp_qlj}", "");
-                    html = html.Replace("{dp_rlzl}", "");
-                    html = html.Replace("{dp_hlj}", "");
-                    html = html.Replace("{pfbz}", "");
-                    html = html.Replace("{fdj}", "");
-                    html = html.Replace("{fdjqy}", "");
-                    html = html.Replace("{fdjpl}", "");
-                    html = html.Replace("{fdjgl}", "");
+                    html = html.Replace("{dp_ckg}", textBox_c.Text + "×" + textBox_k.Text + "×" + textBox_g.Text);
+                    html = html.Replace("{dp_lts}", textBox_lts.Text);
+                    html = html.Replace("{dp_jjlqj}", textBox_jjlq.Text);
+                    html = html.Replace("{dp_ltgg}", textBox_ltgg.Text);
+                    html = html.Replace("{dp_thps}", textBox_thps.Text);
+                    html = html.Replace("{dp_qlj}", textBox_qlj.Text);
+                    html = html.Replace("{dp_rlzl}", rlzl);
+                    html = html.Replace("{dp_hlj}", textBox_hlj.Text);
+                    html = html.Replace("{pfbz}", yjbz);
+                    html = html.Replace("{fdj}", textBox_fdjxh.Text.Replace("\n", "<br>"));
+                    html = html.Replace("{fdjqy}", textBox_fdjqy.Text.Replace("\n", "<br>"));
+                    html = html.Replace("{fdjpl}", textBox_fdjpl.Text.Replace("\n", "<br>"));
+                    html = html.Replace("{fdjgl}", textBox_fdjgl.Text.Replace("\n", "<br>"));
                 }
                 sqlRead.Close();
             }
@@ -459,7 +458,7 @@ namespace 汽车公告查询软件
             // The page is written relative to the current working directory. The browser URL built
             // below prefixes StartupPath, so the two point at the same file only when the working
             // directory is the startup folder.
-            string hmlPath = Form1.docOutputDir + "\\" + textBox_cpxh.Text + ".html";
+            string hmlPath = Form1.docOutputDir + "\\" + textBox_cpxh.Text.Replace("/", "-") + ".html";
             try
             {
                 FileStream fs = new FileStream(hmlPath, FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite);
@@ -470,7 +469,7 @@ namespace 汽车公告查询软件
                 sw.Write(html);
                 //清空缓冲区
                 sw.Close();
-                string fn = Application.StartupPath + "\\" + Form1.docOutputDir + "\\" + textBox_cpxh.Text + ".html";
+                string fn = Application.StartupPath + "\\" + Form1.docOutputDir + "\\" + textBox_cpxh.Text.Replace("/", "-") + ".html";
                 fn = fn.Replace("\\", "/");
                 Form_WebBrowser form = new Form_WebBrowser("file://" + fn);
                 form.Show();

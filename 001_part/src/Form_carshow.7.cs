@@ -1,17 +1,12 @@
 using Aspose.Cells;
-using Aspose.Words.Saving;
 using CarNotice.Bal;
 using CarNotice.Model;
 using Common;
-using FormControls;
 using System.Windows.Forms;
-using ThoughtWorks.QRCode.Codec;
-using Interop.WPS;
 using CarNotice.Bal;
 using CarNotice.Model;
 using testsoftup;
 using Aspose.Words;
-using Aspose.Words.Loading;
 
 namespace 汽车公告查询软件
 {

@@ -9,7 +9,6 @@ using CarNotice.Model;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Management;
-using 汽车公告查询软件.model;
 using CarNotice.Bal;
 using CCWin;
 using 汽车公告查询软件.UserControls;

@@ -144,7 +144,7 @@ namespace 汽车公告查询软件
         }
         /// <summary>
         /// Turns the separators in a multi-value engine field into line breaks. If the text has no
-        /// CR or LF, commas become LF; with no commas either, one CRLF is added at the end.
+        /// CR or LF, commas become CRLF; with no commas either, one CRLF is added at the end.
         /// Otherwise CR becomes CRLF if the text has any CR, else LF becomes CRLF. Example: "A\nB"
         /// gives "A\r\nB".
         /// </summary>
@@ -152,12 +152,12 @@ namespace 汽车公告查询软件
         {
             if (str.IndexOf('\r') == -1 && str.IndexOf('\n') == -1)
             {
-                if (str.IndexOf(',') != -1) str = str.Replace(",", "\n");
+                if (str.IndexOf(',') != -1) str = str.Replace(",", "\r\n");
                 else str = str + "\r\n";
             }
             else
             {
-                if (str.IndexOf('\r') != -1) str = str.Replace("\r", "\r\n");
+                if (str.IndexOf('\r') != -1) str = str.Replace("\r\n", "\r").Replace("\r", "\r\n");
                 else if (str.IndexOf('\n') != -1) str = str.Replace("\n", "\r\n");
             }
             return str;
@@ -533,6 +533,7 @@ namespace 汽车公告查询软件
             }
             printDocument1.DefaultPageSettings.PaperSize = psA4;
 
+            printDocument1.PrintPage -= new System.Drawing.Printing.PrintPageEventHandler(this.MyPrintDocument_PrintPage);
             printDocument1.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.MyPrintDocument_PrintPage);
             PrintDialog printDialog1 = new PrintDialog();
             printDialog1.Document = printDocument1;
@@ -593,7 +594,7 @@ namespace 汽车公告查询软件
             e.Graphics.DrawString("准拖挂车总质量(Kg):", new System.Drawing.Font(new FontFamily("宋体"), 10), System.Drawing.Brushes.Black, 50, 410);
             e.Graphics.DrawString(this.textBox_gczl.Text, new System.Drawing.Font(new FontFamily("宋体"), 10), System.Drawing.Brushes.Black, 200, 410);
             e.Graphics.DrawString("转向形式:", new System.Drawing.Font(new FontFamily("宋体"), 10), System.Drawing.Brushes.Black, 400, 410);
-            e.Graphics.DrawString("", new System.Drawing.Font(new FontFamily("宋体"), 10), System.Drawing.Brushes.Black, 500, 410);
+            e.Graphics.DrawString(this.textBox_zxxs.Text, new System.Drawing.Font(new FontFamily("宋体"), 10), System.Drawing.Brushes.Black, 500, 410);
             e.Graphics.DrawString("半挂车鞍座最大允许承载质量(Kg):", new System.Drawing.Font(new FontFamily("宋体"), 10), System.Drawing.Brushes.Black, 50, 440);
             e.Graphics.DrawString(this.textBox_bgaz.Text, new System.Drawing.Font(new FontFamily("宋体"), 10), System.Drawing.Brushes.Black, 300, 440);
             e.Graphics.DrawString("防抱死系统:", new System.Drawing.Font(new FontFamily("宋体"), 10), System.Drawing.Brushes.Black, 400, 440);
