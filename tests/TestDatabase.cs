@@ -3,6 +3,7 @@ using System.Configuration;
 using System.Data.SQLite;
 using System.IO;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 
 namespace Tests
 {
@@ -38,15 +39,20 @@ namespace Tests
 
         /// <summary>
         /// The runner runs with -noappdomain, so the process reads the runner's .config; this
-        /// hands Mono's configuration system Tests.dll.config instead (connection string and the
-        /// SQLite EF provider registration).
+        /// hands Mono's configuration system Tests.dll.config instead (connection string, the
+        /// SQLite EF provider registration). Mono's System.Web swaps in its own configuration
+        /// system when HttpRuntime first loads (EF4 touches it while loading metadata), so that
+        /// happens first and the swap is put back over it.
         /// </summary>
         public static void UseTestsConfig()
         {
+            RuntimeHelpers.RunClassConstructor(Type.GetType("System.Web.HttpRuntime, System.Web, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a").TypeHandle);
+            Type clientSystem = typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem");
+            object system = Activator.CreateInstance(clientSystem, true);
             var map = new ExeConfigurationFileMap { ExeConfigFilename = typeof(TestDatabase).Assembly.Location + ".config" };
-            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            system.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance)
+            clientSystem.GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance)
                 .SetValue(system, ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None));
+            typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, system);
         }
 
         static string SourceRoot()
