@@ -48,8 +48,6 @@ namespace CarNotice.Model
             }
             set
             {
-                // The name reported to change tracking is the one passed here, not the C# property
-                // name.
                 ReportPropertyChanging("DWMC");
                 // true allows null, which matches IsNullable=true on the mapping.
                 _CompanyName = StructuralObject.SetValidValue(value, true);
