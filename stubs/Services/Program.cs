@@ -4,6 +4,7 @@ using System.Configuration;
 using System.IO;
 using System.ServiceModel;
 using System.Threading;
+using System.Transactions;
 
 namespace StandIns
 {
@@ -60,8 +61,12 @@ namespace StandIns
         private static ServiceHost Host(object service, Type contract, int port, string path)
         {
             ServiceHost host = new ServiceHost(service, new Uri("http://127.0.0.1:" + port + "/" + path));
-            host.AddServiceEndpoint(contract, new BasicHttpBinding(), "");
+            // Exact: Mono then listens on 127.0.0.1 only, not on every address.
+            host.AddServiceEndpoint(contract, new BasicHttpBinding { HostNameComparisonMode = HostNameComparisonMode.Exact }, "");
+            Transaction ambient = Transaction.Current;
             host.Open();
+            // Mono's ServiceHost.Open leaves a transaction of its own as the thread's ambient one.
+            Transaction.Current = ambient;
             return host;
         }
 
