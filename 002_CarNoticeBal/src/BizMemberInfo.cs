@@ -488,6 +488,7 @@ namespace CarNotice.Bal
             foreach (var itemReleaseInfo in info.ReleaseInfo.ToArray())
             {
                 bizReleaseInfo.Delete(itemReleaseInfo.ReleaseId);
+                DataContext.Detach(itemReleaseInfo);
             }
             DataContext.MemberInfo.DeleteObject(info);
 
