@@ -1,30 +1,18 @@
 using System.IO;
 using System.Linq;
-using CarNotice.Bal;
 using Xunit;
 using 汽车公告查询软件.Common;
 
 namespace Tests
 {
-    /// <summary>The outside services, through the project's clients, with the stand-ins on 127.0.0.1.</summary>
+    /// <summary>
+    /// The SMS service through the program's client, with the stand-ins on 127.0.0.1. Backup and
+    /// restore (BalAdminTests) and the WeChat order (BalPayTests) run through the same stand-ins.
+    /// </summary>
     [Collection(TestDatabase.Collection)]
     public class ServiceTests
     {
-        public ServiceTests() { TestDatabase.Fresh(); }
-
-        [Fact]
-        public void Restore_PutsBackTheDatabaseAsItWasBackedUp()
-        {
-            using (BalStandIns.Start())
-            {
-                Assert.True(new BizDatabaseBackup().BackUp());
-                // The backup's own row is written after the copy was taken, so a restore drops it.
-                var backup = new BizDatabaseBackup().Search().Single();
-                Assert.True(File.Exists(backup.BackupUrl));
-                Assert.True(new BizDatabaseBackup().Restore(backup.BackupId));
-                Assert.Empty(new BizDatabaseBackup().Search());
-            }
-        }
+        public ServiceTests() { TestDatabase.UseTestsConfig(); }
 
         [Fact]
         public void SendMessage_ReturnsTheCodeTheGatewaySent()

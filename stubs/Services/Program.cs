@@ -50,11 +50,19 @@ namespace StandIns
         {
             Directory.CreateDirectory(dataFolder);
             Running running = new Running();
-            running.Backup = Host(new CarNoticeWebService(databaseFile, Path.Combine(dataFolder, "Backup")),
-                typeof(CarNoticeWebServiceSoap), backupPort, "CarNoticeWebService.asmx");
-            running.Sms = Host(new SendMessageService(Path.Combine(dataFolder, "sms.log")),
-                typeof(SendMessageServiceSoap), smsPort, "SendMessageService.asmx");
-            running.Pay = new WeiXinPayService(payPort);
+            try
+            {
+                running.Backup = Host(new CarNoticeWebService(databaseFile, Path.Combine(dataFolder, "Backup")),
+                    typeof(CarNoticeWebServiceSoap), backupPort, "CarNoticeWebService.asmx");
+                running.Sms = Host(new SendMessageService(Path.Combine(dataFolder, "sms.log")),
+                    typeof(SendMessageServiceSoap), smsPort, "SendMessageService.asmx");
+                running.Pay = new WeiXinPayService(payPort);
+            }
+            catch
+            {
+                running.Dispose(); // a port in use: free the others again
+                throw;
+            }
             return running;
         }
 
