@@ -107,38 +107,28 @@ namespace Tests
         [Fact]
         public void Backup_ThroughTheWebServiceThenRestoreAndDelete()
         {
-            BalStandIns.Start();
-            Assert.True(new BizDatabaseBackup().BackUp());
-            Assert.True(new BizDatabaseBackup().BackUp());
-            var backups = new BizDatabaseBackup().Search().ToList();
-            Assert.True(File.Exists(backups[1].BackupUrl));
-            new BizDatabaseBackup().Delete(backups[0].BackupId);
-            Assert.Single(new BizDatabaseBackup().Search());
-            // the first backup was taken before any backup row existed
-            Assert.True(new BizDatabaseBackup().Restore(backups[1].BackupId));
-            Assert.Empty(new BizDatabaseBackup().Search());
+            using (BalStandIns.Start())
+            {
+                Assert.True(new BizDatabaseBackup().BackUp());
+                Assert.True(new BizDatabaseBackup().BackUp());
+                var backups = new BizDatabaseBackup().Search().ToList();
+                Assert.True(File.Exists(backups[1].BackupUrl));
+                new BizDatabaseBackup().Delete(backups[0].BackupId);
+                Assert.Single(new BizDatabaseBackup().Search());
+                // the first backup was taken before any backup row existed
+                Assert.True(new BizDatabaseBackup().Restore(backups[1].BackupId));
+                Assert.Empty(new BizDatabaseBackup().Search());
+            }
         }
     }
 
-    /// <summary>
-    /// Starts the backup, SMS and WeChat pay stand-ins once, on the ports the tests' .config names.
-    /// On a thread of its own: Mono's ServiceHost.Open leaves an ambient transaction on its thread,
-    /// which the database connections of the test would enlist in.
-    /// </summary>
+    /// <summary>Starts the backup, SMS and WeChat pay stand-ins on the ports the tests' .config names; Dispose stops them.</summary>
     static class BalStandIns
     {
-        static IDisposable running;
-
-        public static void Start()
+        public static IDisposable Start()
         {
-            if (running != null)
-            {
-                return;
-            }
-            var thread = new System.Threading.Thread(() => running = StandIns.Program.Start(28081, 28082, 28083,
-                TestDatabase.FilePath, Path.Combine(Path.GetDirectoryName(TestDatabase.FilePath), "StandInData")));
-            thread.Start();
-            thread.Join();
+            return StandIns.Program.Start(28081, 28082, 28083, TestDatabase.FilePath,
+                Path.Combine(Path.GetDirectoryName(TestDatabase.FilePath), "StandInData"));
         }
     }
 }

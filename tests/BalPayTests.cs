@@ -88,7 +88,6 @@ namespace Tests
         [Fact]
         public void SignedOrder_PayServiceAnswersQrContent_MemberStaysUnpaid()
         {
-            BalStandIns.Start();
             string paySN = DateTime.Now.ToString("MMddHHmmss") + memberId;   // as Add_WeiXin hands it back
             decimal money = 700m;
             var biz = new BizMemberPayInfo();
@@ -100,11 +99,12 @@ namespace Tests
             Assert.Equal("700", doc.SelectSingleNode("xml/total_fee").InnerText);
             Assert.Equal(32, doc.SelectSingleNode("xml/sign").InnerText.Length);
 
-            string answer = biz.SendErweima_Weixin(xml);
-            Assert.StartsWith("weixin://", biz.GetEwmContent(answer));
-
-            string tampered = xml.Replace("<total_fee>700</total_fee>", "<total_fee>1</total_fee>");
-            Assert.Throws<NullReferenceException>(() => biz.GetEwmContent(biz.SendErweima_Weixin(tampered)));
+            using (BalStandIns.Start())
+            {
+                Assert.StartsWith("weixin://", biz.GetEwmContent(biz.SendErweima_Weixin(xml)));
+                string tampered = xml.Replace("<total_fee>700</total_fee>", "<total_fee>1</total_fee>");
+                Assert.Throws<NullReferenceException>(() => biz.GetEwmContent(biz.SendErweima_Weixin(tampered)));
+            }
             Assert.Equal((int)MemberPayState.未缴纳, new BizMemberPayInfo().Search(memberId, null, null, null, null, null, null, null).Single().PayState);
             var m = new BizMemberInfo().SelectNoContext(memberId);
             Assert.Equal(((int)VipType.NotVip).ToString(), m.MemberType);
