@@ -140,6 +140,35 @@ namespace Tests
         }
 
         [Fact]
+        public void PublicSearches_LiveApprovedAdsOfAType()
+        {
+            var biz = new BizReleaseInfo();
+            biz.Add(null, 1, "整车厂", "n", "p", "", "", "", 30, "ZC1", ReleaseType.Car, CarReleaseType.GZ, null,
+                new CarInfo { Price = "20" }, null, null, null, DateTime.Now, DateTime.Now.AddDays(30), false, false, false);
+            biz.Add(null, 1, "配件厂", "n", "p", "", "", "", 30, "PJ1", ReleaseType.Parts, null, null,
+                null, null, null, new List<PartsInfo> { new PartsInfo { PartsName = "轮胎", Remark = "", Price = "1" } }, DateTime.Now, DateTime.Now.AddDays(30), false, false, false);
+            long free = AddChassisAd(null, "DP1", "厂家");
+            new BizReleaseInfo().Audit(free, ReleaseAuditState.Pass, "", "admin");
+            using (var db = new CarNotice_DBEntities())
+            {
+                db.ReleaseInfo.Single(p => p.ReleaseId == free).IsFreeAd = true;
+                db.SaveChanges();
+            }
+            AddChassisAd(null, "DP1", "未审核厂家");
+
+            biz = new BizReleaseInfo();
+            Assert.Equal((int)CarReleaseType.GZ, biz.SearchModel("ZC1", ReleaseType.Car).Single().CarType);
+            Assert.Equal("ZC1", biz.SearchNoPage(null, ReleaseType.下载单机版一汽大众车型).Single().Model);
+            Assert.Equal(1, biz.SearchIsFreeAd("DP1", ReleaseType.Chassis, true));
+            Assert.Equal(0, biz.SearchIsFreeAd("DP1", ReleaseType.Chassis, false));
+            Assert.Equal(free, biz.SearchNoPageAndFree(null, ReleaseType.Chassis, true).Single().ReleaseId);
+            Assert.Equal("轮胎", biz.SearchPartsInfo("PJ1").Single().PartsInfo.Single().PartsName);
+            Assert.Equal("PJ1", biz.SearchParts("PJ1,PJ2").Single().Model);
+            Assert.True(biz.IsRepeaterModelForParts(null, "PJ1"));
+            Assert.False(biz.IsRepeaterModelForParts(biz.SearchParts("PJ1").Single().ReleaseId, "PJ1"));
+        }
+
+        [Fact]
         public void Search_EntitySqlFiltersAndPaging()
         {
             long a = AddChassisAd(null, "DP1", "甲厂");
