@@ -738,7 +738,9 @@ namespace 汽车公告查询软件
 		private SQLiteDataReader getdp(string dpid)
 		{
 			SQLiteCommand command;
-			using (command = new SQLiteCommand())
+			// Disposed once, in the finally below: a second Dispose would also end the reader
+			// handed back.
+			command = new SQLiteCommand();
 			{
 				try
 				{

@@ -421,10 +421,10 @@ namespace 汽车公告查询软件
                     html = html.Replace("{dp_rlzl}", rlzl);
                     html = html.Replace("{dp_hlj}", textBox_hlj.Text);
                     html = html.Replace("{pfbz}", yjbz);
-                    html = html.Replace("{fdj}", textBox_fdjxh.Text.Replace("\n", "<br>"));
-                    html = html.Replace("{fdjqy}", textBox_fdjqy.Text.Replace("\n", "<br>"));
-                    html = html.Replace("{fdjpl}", textBox_fdjpl.Text.Replace("\n", "<br>"));
-                    html = html.Replace("{fdjgl}", textBox_fdjgl.Text.Replace("\n", "<br>"));
+                    html = html.Replace("{fdj}", textBox_fdjxh.Text.Replace("\r\n", "<br>").Replace("\n", "<br>"));
+                    html = html.Replace("{fdjqy}", textBox_fdjqy.Text.Replace("\r\n", "<br>").Replace("\n", "<br>"));
+                    html = html.Replace("{fdjpl}", textBox_fdjpl.Text.Replace("\r\n", "<br>").Replace("\n", "<br>"));
+                    html = html.Replace("{fdjgl}", textBox_fdjgl.Text.Replace("\r\n", "<br>").Replace("\n", "<br>"));
                 }
                 sqlRead.Close();
             }
