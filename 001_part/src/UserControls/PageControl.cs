@@ -39,15 +39,15 @@ namespace 汽车公告查询软件.UserControls
             set
             {
                 totalCount = value;
-                // Every assignment rebinds, even with an unchanged value. PageIndex is kept as it
-                // is.
+                // Every assignment rebinds, even with an unchanged value. PageIndex is kept unless
+                // it lies past the last page.
                 Bind();
             }
         }
 
         /// <summary>
-        /// Recomputes page count, label, box and buttons from TotalCount, PageSize and PageIndex,
-        /// without raising PageChange. Example: 1201 records at 120 per page gives 1201/120 + 1 =
+        /// Recomputes page count, label, box and buttons from TotalCount, PageSize and PageIndex;
+        /// raises PageChange only when PageIndex lies past the last page. Example: 1201 records at 120 per page gives 1201/120 + 1 =
         /// 11 pages, while 1200 gives exactly 10.
         /// </summary>
         private void Bind()
