@@ -709,7 +709,7 @@ namespace 汽车公告查询软件.UserControls
             // ReleaseAdControl
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.skinPanel9);
             this.Controls.Add(this.skinPanel7);
             this.Controls.Add(this.skinPanel5);
