@@ -81,9 +81,10 @@ namespace Tests
                 {
                     save.PerformClick();
                     // The export runs on a thread of its own; after the save it opens the file,
-                    // which Mono cannot do (a message says so).
+                    // which Mono cannot do (a message says so), then hides the loading layer.
+                    Control layer = form.Controls.Cast<Control>().First(c => c.GetType().Name == "OpaqueLayer");
                     DateTime end = DateTime.Now.AddSeconds(20);
-                    while (answers.Messages.Count == 0 && DateTime.Now < end)
+                    while ((answers.Messages.Count == 0 || layer.Visible) && DateTime.Now < end)
                         Application.DoEvents();
                 });
             }
