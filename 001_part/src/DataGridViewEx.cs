@@ -133,7 +133,7 @@ namespace 汽车公告查询软件
             newMsg.Graphics.DrawImage(汽车公告查询软件.Properties.Resources.select1, rect, 0, 0, 1, 23, gu, attr); 
 
             newMsg.Graphics.DrawLine(new Pen(new SolidBrush(Color.Black)), new Point(rect.X, rect.Y),
-               new Point(rect.X, rect.Height));
+               new Point(rect.X, rect.Y + rect.Height));
 
             // The content rectangle is rebuilt from X=1 so that cell content is laid out from the
             // same origin as the selected-row bounds. The image above starts after the row header.
