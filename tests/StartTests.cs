@@ -88,6 +88,12 @@ namespace Tests
                         Application.DoEvents();
                 });
             }
+            // The choice is kept for the next export.
+            using (Form_CustomField again = new Form_CustomField(new List<Dictionary<string, string>>()))
+            {
+                again.Show();
+                Assert.Equal(new[] { "免征", "批次" }, Checked(again));
+            }
             IWorkbook book;
             using (FileStream fs = File.OpenRead(xls))
                 book = new HSSFWorkbook(fs);
@@ -95,6 +101,23 @@ namespace Tests
             Assert.Equal(new[] { "批次", "免征" }, sheet.GetRow(0).Cells.Select(c => c.StringCellValue));
             Assert.Equal(new[] { "280", "是" }, sheet.GetRow(1).Cells.Select(c => c.StringCellValue));
             File.Delete(xls);
+        }
+
+        [Fact]
+        public void CustomField_RestoresTheDefaultColumns()
+        {
+            using (Form_CustomField form = new Form_CustomField(new List<Dictionary<string, string>>()))
+            {
+                form.Show();
+                Box(form, "cbAll").Checked = true;
+                ((Button)form.Controls.Find("btnInitialization", false)[0]).PerformClick();
+                Assert.Equal(form.DefaultField.Split('&').OrderBy(n => n), Checked(form).OrderBy(n => n));
+            }
+        }
+
+        static string[] Checked(Form form)
+        {
+            return form.Controls.OfType<CheckBox>().Where(c => c.Checked).Select(c => c.Name).ToArray();
         }
 
         static CheckBox Box(Form form, string name)
