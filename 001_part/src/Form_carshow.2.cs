@@ -574,11 +574,11 @@ namespace 汽车公告查询软件
 			{
 				this.Invoke(new Action(() =>
 				{
-					picbox.ImageLocation = "img\\loading.gif";
+					picbox.ImageLocation = Path.Combine("img", "loading.gif");
 				}));
 
 				// When GETPIC is off, nothing is cached and the image loads straight from PIC_URL.
-				string strFileName = Form1.picturepath + "\\" + PCForDB + "\\" + filename + ".jpg";
+				string strFileName = Path.Combine(Form1.picturepath, PCForDB, filename + ".jpg");
 				if (Form1.GETPIC)
 				{
 					System.IO.FileInfo fn = new System.IO.FileInfo(strFileName);
@@ -604,7 +604,7 @@ namespace 汽车公告查询软件
 								if (!Directory.Exists(Form1.picturepath)) Directory.CreateDirectory(Form1.picturepath);
 								// Both directory levels are created before the download, because
 								// DownloadFile does not create folders.
-								if (!Directory.Exists(Form1.picturepath + "\\" + PCForDB)) Directory.CreateDirectory(Form1.picturepath + "\\" + PCForDB);
+								if (!Directory.Exists(Path.Combine(Form1.picturepath, PCForDB))) Directory.CreateDirectory(Path.Combine(Form1.picturepath, PCForDB));
 								MyWebClient.DownloadFile(url, strFileName);
 								MyWebClient.Dispose();
 							}
@@ -618,7 +618,7 @@ namespace 汽车公告查询软件
 						{
 							this.Invoke(new Action(() =>
 							{
-								picbox.ImageLocation = "img\\nopic.gif";
+								picbox.ImageLocation = Path.Combine("img", "nopic.gif");
 								buttom.Visible = false;
 							}));
 						}
@@ -642,7 +642,7 @@ namespace 汽车公告查询软件
 					{
 						this.Invoke(new Action(() =>
 						{
-							picbox.ImageLocation = "img\\nopic.gif";
+							picbox.ImageLocation = Path.Combine("img", "nopic.gif");
 							buttom.Visible = false;
 						}));
 					}

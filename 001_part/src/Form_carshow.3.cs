@@ -167,9 +167,9 @@ namespace 汽车公告查询软件
                 if (!string.IsNullOrEmpty(pictureBox1.ImageLocation))
                 {
                     string pic_path = "";
-                    // A "/" after the first character means a URL, which is passed as is. Anything
-                    // else is taken as relative to the program folder.
-                    if (pictureBox1.ImageLocation.IndexOf("/") > 0)
+                    // A URL is passed as is. Anything else is taken as relative to the program
+                    // folder.
+                    if (pictureBox1.ImageLocation.Contains("://"))
                     {
                         pic_path = pictureBox1.ImageLocation;
                     }

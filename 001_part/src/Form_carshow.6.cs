@@ -35,10 +35,9 @@ namespace 汽车公告查询软件
                         if (pictureBox1.ImageLocation != "")
                         {
                             imgPath = "";
-                            // A path with "/" after the first character is passed on as it stands.
-                            // Anything else is taken as relative to the program folder, e.g.
-                            // "a.jpg" becomes StartupPath + "/a.jpg".
-                            if (pictureBox1.ImageLocation.IndexOf("/") > 0)
+                            // A URL is passed on as it stands. Anything else is taken as relative
+                            // to the program folder, e.g. "a.jpg" becomes StartupPath + "/a.jpg".
+                            if (pictureBox1.ImageLocation.Contains("://"))
                             {
                                 imgPath = pictureBox1.ImageLocation;
                             }
