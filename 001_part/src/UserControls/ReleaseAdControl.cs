@@ -157,7 +157,15 @@ namespace 汽车公告查询软件.UserControls
             {
                 Thread t = new Thread(() =>
                 {
-                    Bind();
+                    // The labels and buttons are set on the control's own thread; a page closed
+                    // before the counts come has nothing to show them on.
+                    try
+                    {
+                        Invoke(new Action(Bind));
+                    }
+                    catch (InvalidOperationException)
+                    {
+                    }
                 });
                 t.Start();
             }
