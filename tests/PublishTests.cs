@@ -39,6 +39,7 @@ namespace Tests
             {
                 form.Dispose();
             }
+            Singleton.MemberInfo = new CarNotice.Model.MemberInfo();
         }
 
         // ---- jobs ----
