@@ -159,7 +159,7 @@ namespace Tests
             Assert.False(form.IsDisposed);
         }
 
-        [Fact(Skip = "waits for Common.Helper.TimeFormat to read the expiry label's \"(n天)\" suffix")]
+        [Fact]
         public void EditOwnAd_CustomPeriodKept_PriceChangeLogged_SentForReview()
         {
             long id = AddChassisAd("DP100", DateTime.Now.AddDays(45), "12", days: 45);

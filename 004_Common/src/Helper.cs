@@ -84,11 +84,11 @@ namespace Common
         }
 
         /// <summary>
-        /// 时间字符串转换为时间
+        /// 时间字符串（可带“(n天)”剩余时间）转换为时间
         /// </summary>
         public static DateTime TimeFormat(string time)
         {
-            return Convert.ToDateTime(time);
+            return Convert.ToDateTime(time.Split('(')[0]);
         }
 
         /// <summary>
