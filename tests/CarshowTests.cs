@@ -80,7 +80,7 @@ namespace Tests
         {
             long id = Member(openNum: 12, queryNum: 3);
 
-            Form car = Open();
+            Form car = OpenSignedIn();
             Pump(() => new BizMemberInfo().SelectNoContext(id).SoftQueryNum == 4);
 
             Assert.Equal(4, new BizMemberInfo().SelectNoContext(id).SoftQueryNum);
@@ -316,7 +316,7 @@ namespace Tests
             Form car;
             using (answerer)
             {
-                car = Open();
+                car = OpenSignedIn();
                 Pump(() => car.IsDisposed);
             }
 
@@ -367,8 +367,31 @@ namespace Tests
         {
             form1.Show();
             Form car = form1.OpenCar(Cpno);
-            Pump(() => false, 300);
+            PhotoDone(car);
             return car;
+        }
+
+        /// <summary>
+        /// Opens the page signed in. The ad strip then counts ads on worker threads, and Mono's X11
+        /// driver now and then hangs when the page's windows change meanwhile, so here the strip
+        /// gets no window: Form1 stays hidden and the page's Load runs on a window of the page alone.
+        /// </summary>
+        Form OpenSignedIn()
+        {
+            Form car = form1.OpenCar(Cpno);
+            Get<Control>(car, "skinPanel1").Visible = false;
+            Assert.NotEqual(IntPtr.Zero, car.Handle);
+            Call(car, "Form_carshow_Load");
+            PhotoDone(car);
+            return car;
+        }
+
+        /// <summary>Waits for the photo thread: a page closed before it ends takes the process down.</summary>
+        static void PhotoDone(Form car)
+        {
+            PictureBox pic = Get<PictureBox>(car, "pictureBox1");
+            Pump(() => !pic.Visible || (pic.ImageLocation != null && !pic.ImageLocation.EndsWith("loading.gif")));
+            Pump(() => false, 100);
         }
 
         /// <summary>A member whose trial opens (SoftTrial 10) and queries (SoftQueryTrial 10) are as given.</summary>
