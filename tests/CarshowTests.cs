@@ -80,7 +80,7 @@ namespace Tests
         {
             long id = Member(openNum: 12, queryNum: 3);
 
-            Form car = OpenSignedIn();
+            Form car = Open();
             Pump(() => new BizMemberInfo().SelectNoContext(id).SoftQueryNum == 4);
 
             Assert.Equal(4, new BizMemberInfo().SelectNoContext(id).SoftQueryNum);
@@ -316,7 +316,7 @@ namespace Tests
             Form car;
             using (answerer)
             {
-                car = OpenSignedIn();
+                car = Open();
                 Pump(() => car.IsDisposed);
             }
 
@@ -367,21 +367,6 @@ namespace Tests
         {
             form1.Show();
             Form car = form1.OpenCar(Cpno);
-            PhotoDone(car);
-            return car;
-        }
-
-        /// <summary>
-        /// Opens the page signed in. The ad strip then counts ads on worker threads, and Mono's X11
-        /// driver now and then hangs when the page's windows change meanwhile, so here the strip
-        /// gets no window: Form1 stays hidden and the page's Load runs on a window of the page alone.
-        /// </summary>
-        Form OpenSignedIn()
-        {
-            Form car = form1.OpenCar(Cpno);
-            Get<Control>(car, "skinPanel1").Visible = false;
-            Assert.NotEqual(IntPtr.Zero, car.Handle);
-            Call(car, "Form_carshow_Load");
             PhotoDone(car);
             return car;
         }
