@@ -80,7 +80,7 @@ namespace Tests
         {
             long id = Member(openNum: 12, queryNum: 3);
 
-            Form car = Open();
+            Form car = OpenSignedIn();
             Pump(() => new BizMemberInfo().SelectNoContext(id).SoftQueryNum == 4);
 
             Assert.Equal(4, new BizMemberInfo().SelectNoContext(id).SoftQueryNum);
@@ -316,7 +316,7 @@ namespace Tests
             Form car;
             using (answerer)
             {
-                car = Open();
+                car = OpenSignedIn();
                 Pump(() => car.IsDisposed);
             }
 
@@ -367,6 +367,22 @@ namespace Tests
         {
             form1.Show();
             Form car = form1.OpenCar(Cpno);
+            PhotoDone(car);
+            return car;
+        }
+
+        /// <summary>
+        /// Opens the page signed in, with the page's window made before its Load runs, so that the
+        /// usage check's Invoke always reaches the UI thread (under Mono an Invoke before the handle
+        /// exists runs on the calling thread, and its dialogs then hang the X11 driver); the ad strip
+        /// gets no window, Form1 stays hidden.
+        /// </summary>
+        Form OpenSignedIn()
+        {
+            Form car = form1.OpenCar(Cpno);
+            Get<Control>(car, "skinPanel1").Visible = false;
+            Assert.NotEqual(IntPtr.Zero, car.Handle);
+            Call(car, "Form_carshow_Load");
             PhotoDone(car);
             return car;
         }
