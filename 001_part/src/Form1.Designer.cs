@@ -59,7 +59,7 @@ namespace 汽车公告查询软件
             this.panelTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelTop.Location = new System.Drawing.Point(0, 0);
             this.panelTop.Name = "panelTop";
-            this.panelTop.Size = new System.Drawing.Size(1000, 40);
+            this.panelTop.Size = new System.Drawing.Size(1100, 40);
             // 
             // label1
             // 
@@ -184,7 +184,7 @@ namespace 汽车公告查询软件
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1000, 700);
+            this.ClientSize = new System.Drawing.Size(1100, 800);
             this.Controls.Add(this.panelPage);
             this.Controls.Add(this.panelTop);
             this.Name = "Form1";
