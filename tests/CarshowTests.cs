@@ -80,7 +80,7 @@ namespace Tests
         {
             long id = Member(openNum: 12, queryNum: 3);
 
-            Form car = OpenSignedIn();
+            Form car = Open();
             Pump(() => new BizMemberInfo().SelectNoContext(id).SoftQueryNum == 4);
 
             Assert.Equal(4, new BizMemberInfo().SelectNoContext(id).SoftQueryNum);
@@ -97,6 +97,7 @@ namespace Tests
             Pump(() => Get<Button>(car, "button1").Visible && pic.Image != null && pic.Image.Width == 40);
 
             Assert.Equal(cached, Path.GetFullPath(pic.ImageLocation.Replace('\\', '/')));
+            Assert.False(Get<Button>(car, "button1").InvokeRequired);
             Assert.False(Get<PictureBox>(car, "pictureBox2").Visible);
 
             Call(car, "pictureBox1_Click");
@@ -312,17 +313,20 @@ namespace Tests
         public void QueriesAtTheLimitShowTheUpgradeFormAndGoBackToTheList()
         {
             Member(openNum: 12, queryNum: 10);
-            var answerer = new Answerer(null);
+            bool onUiThread = false;
+            var answerer = new Answerer(null, f => onUiThread = !f.InvokeRequired);
             Form car;
             using (answerer)
             {
-                car = OpenSignedIn();
+                car = Open();
                 Pump(() => car.IsDisposed);
             }
 
             Assert.Contains(answerer.Forms, f => f is 汽车公告查询软件.UserInfo.OpenSoftForm);
+            Assert.True(onUiThread);
             Assert.True(car.IsDisposed);
             Assert.Null(Singleton.CarshowForm);
+            Assert.True(Get<Control>(form1, "dataGridView1").Visible);
         }
 
         [Fact]
@@ -367,22 +371,6 @@ namespace Tests
         {
             form1.Show();
             Form car = form1.OpenCar(Cpno);
-            PhotoDone(car);
-            return car;
-        }
-
-        /// <summary>
-        /// Opens the page signed in, with the page's window made before its Load runs, so that the
-        /// usage check's Invoke always reaches the UI thread (under Mono an Invoke before the handle
-        /// exists runs on the calling thread, and its dialogs then hang the X11 driver); the ad strip
-        /// gets no window, Form1 stays hidden.
-        /// </summary>
-        Form OpenSignedIn()
-        {
-            Form car = form1.OpenCar(Cpno);
-            Get<Control>(car, "skinPanel1").Visible = false;
-            Assert.NotEqual(IntPtr.Zero, car.Handle);
-            Call(car, "Form_carshow_Load");
             PhotoDone(car);
             return car;
         }

@@ -91,6 +91,9 @@ namespace 汽车公告查询软件
                 page.TopLevel = false;
                 page.FormBorderStyle = FormBorderStyle.None;
                 page.Dock = DockStyle.Fill;
+                // The page's window is made before it is shown: its Load runs when it is shown, and
+                // the Invokes of the threads that Load starts must find the window in place.
+                IntPtr window = page.Handle;
                 panelPage.Controls.Add(page);
             }
             foreach (Control control in panelPage.Controls)
