@@ -174,6 +174,23 @@ namespace Tests
         }
 
         [Fact]
+        public void ExportsToWordThroughTheXmlTemplate()
+        {
+            Form car = Open();
+            string doc = Path.Combine(work, "导出.doc");
+            using (new Answerer(doc))
+                Get<Button>(car, "button_saveword").PerformClick();
+
+            XNamespace w = "http://schemas.microsoft.com/office/word/2003/wordml";
+            string[] lines = XDocument.Load(doc).Descendants(w + "p").Select(p => string.Concat(p.Descendants(w + "t").Select(t => t.Value))).ToArray();
+            Assert.Contains("DFH5180XXY型厢式运输车", lines);
+            Assert.Contains("底盘型号：DFH1180BX1V", lines);
+            Assert.Contains("ISB180 50", lines);
+            Assert.DoesNotContain(lines, l => l.Contains("{"));
+            Assert.NotEmpty(XDocument.Load(doc).Descendants(w + "binData").Single().Value);
+        }
+
+        [Fact]
         public void ExportsTheMockCertificate()
         {
             Form car = Open();

@@ -25,7 +25,7 @@ namespace 汽车公告查询软件
         public static string PIC_URL = ConfigurationManager.AppSettings["PIC_URL"];
         /// <summary>Folder the document exports are written to.</summary>
         public static string docOutputDir = ConfigurationManager.AppSettings["docOutputDir"];
-        /// <summary>1: export through the Word XML template; otherwise through the Word template.</summary>
+        /// <summary>导出WORD writes the Word XML template and opens it with WPS for 1, with Word otherwise.</summary>
         public static int docOutputType = Convert.ToInt32(ConfigurationManager.AppSettings["docOutputType"]);
         /// <summary>The shared connection to the notice database.</summary>
         public static SQLiteConnection conn;

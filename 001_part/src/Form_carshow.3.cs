@@ -144,10 +144,12 @@ namespace 汽车公告查询软件
 
         private void saveWord(bool isShowWord,bool isSave)
         {
+            savexml(WordType.WORD);
         }
 
         private void saveWord()
         {
+            tydc();
         }
 
 
