@@ -9,6 +9,8 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -38,6 +40,7 @@ namespace Tests
             Form1.GETPIC = true;
             Form1.picturepath = Path.Combine(work, "picture");
             Form1.PIC_URL = "http://127.0.0.1:1/picture";
+            Form1.AD_URL = "http://127.0.0.1:1/ad?cpxh=";
             Form1.docOutputDir = "doc";
             Singleton.MemberInfo = new CarNotice.Model.MemberInfo();
             form1 = new Form1();
@@ -73,6 +76,15 @@ namespace Tests
             Assert.Equal("否", form1.label17.Text);
             Assert.Equal("查", form1.label19.Text);
             Assert.Same(car, Singleton.CarshowForm);
+        }
+
+        [Fact]
+        public void SendsTheAdPanelToTheModelsAdPage()
+        {
+            var sent = new List<string>();
+            Get<Control>(form1, "panelPage").ControlAdded += (s, e) => NavigationRecorder.Watch(Get<WebBrowser>(e.Control, "web"), sent);
+            Open();
+            Assert.Equal(new[] { "http://127.0.0.1:1/ad?cpxh=DFH5180XXY" }, sent);
         }
 
         [Fact]
@@ -542,6 +554,39 @@ namespace Tests
             {
                 Application.DoEvents();
                 Thread.Sleep(10);
+            }
+        }
+
+        /// <summary>
+        /// Notes the addresses a WebBrowser is sent to: Mono's browser here has no engine and keeps
+        /// none, so this stands between the control and its engine and passes every call on.
+        /// </summary>
+        sealed class NavigationRecorder : RealProxy
+        {
+            readonly object target;
+            readonly List<string> sent;
+
+            NavigationRecorder(Type type, object target, List<string> sent) : base(type)
+            {
+                this.target = target;
+                this.sent = sent;
+            }
+
+            public static void Watch(WebBrowser browser, List<string> sent)
+            {
+                FieldInfo host = typeof(WebBrowserBase).GetField("webHost", BindingFlags.NonPublic | BindingFlags.Instance);
+                host.SetValue(browser, new NavigationRecorder(host.FieldType, host.GetValue(browser), sent).GetTransparentProxy());
+            }
+
+            public override IMessage Invoke(IMessage msg)
+            {
+                var call = (IMethodCallMessage)msg;
+                if (call.MethodName == "Go")
+                    sent.Add((string)call.Args[0]);
+                object result = call.MethodBase.Invoke(target, call.Args);
+                if (call.MethodName == "get_Navigation")
+                    result = new NavigationRecorder(((MethodInfo)call.MethodBase).ReturnType, result, sent).GetTransparentProxy();
+                return new ReturnMessage(result, call.Args, call.ArgCount, call.LogicalCallContext, call);
             }
         }
 

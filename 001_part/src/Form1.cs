@@ -23,6 +23,8 @@ namespace 汽车公告查询软件
         public static bool GETPIC = Convert.ToBoolean(ConfigurationManager.AppSettings["GETPIC"]);
         /// <summary>Address of the photos (PIC_URL/batch/name.jpg).</summary>
         public static string PIC_URL = ConfigurationManager.AppSettings["PIC_URL"];
+        /// <summary>Address of the ad page of a vehicle model (AD_URL followed by the model).</summary>
+        public static string AD_URL = ConfigurationManager.AppSettings["AD_URL"];
         /// <summary>Folder the document exports are written to.</summary>
         public static string docOutputDir = ConfigurationManager.AppSettings["docOutputDir"];
         /// <summary>导出WORD writes the Word XML template and opens it with WPS for 1, with Word otherwise.</summary>

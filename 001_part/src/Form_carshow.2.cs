@@ -480,6 +480,8 @@ namespace 汽车公告查询软件
 
 		private void show_ad()
 		{
+			web.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(web_DocumentCompleted);
+			web.Url = new Uri(Form1.AD_URL + textBox_clxh.Text.Trim());
 		}
 
 		private void webBrowser_NewWindow(object sender, CancelEventArgs e)

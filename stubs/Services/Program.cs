@@ -1,4 +1,4 @@
-// Stand-in host: runs the three outside-service stand-ins (backup, SMS, WeChat pay) on 127.0.0.1.
+// Stand-in host: runs the outside-service stand-ins (backup, SMS, WeChat pay, ad page) on 127.0.0.1.
 using System;
 using System.Configuration;
 using System.IO;
@@ -12,13 +12,14 @@ namespace StandIns
     {
         /// <summary>
         /// Settings come from the .config's appSettings; arguments Name=value override them
-        /// (BackupPort, SmsPort, PayPort, DatabaseFile, DataFolder).
+        /// (BackupPort, SmsPort, PayPort, AdPort, DatabaseFile, DataFolder).
         /// </summary>
         public static void Main(string[] args)
         {
             string backupPort = ConfigurationManager.AppSettings["BackupPort"];
             string smsPort = ConfigurationManager.AppSettings["SmsPort"];
             string payPort = ConfigurationManager.AppSettings["PayPort"];
+            string adPort = ConfigurationManager.AppSettings["AdPort"];
             string databaseFile = ConfigurationManager.AppSettings["DatabaseFile"];
             string dataFolder = ConfigurationManager.AppSettings["DataFolder"];
             foreach (string arg in args)
@@ -30,6 +31,7 @@ namespace StandIns
                     case "BackupPort": backupPort = value; break;
                     case "SmsPort": smsPort = value; break;
                     case "PayPort": payPort = value; break;
+                    case "AdPort": adPort = value; break;
                     case "DatabaseFile": databaseFile = value; break;
                     case "DataFolder": dataFolder = value; break;
                     default: Console.Error.WriteLine("unknown argument: " + arg); return;
@@ -38,7 +40,8 @@ namespace StandIns
             string baseDir = AppDomain.CurrentDomain.BaseDirectory;
             Start(int.Parse(backupPort), int.Parse(smsPort), int.Parse(payPort),
                 Path.Combine(baseDir, databaseFile), Path.Combine(baseDir, dataFolder));
-            Console.WriteLine("stand-ins on 127.0.0.1: backup " + backupPort + ", SMS " + smsPort + ", WeChat pay " + payPort);
+            new AdPageService(int.Parse(adPort));
+            Console.WriteLine("stand-ins on 127.0.0.1: backup " + backupPort + ", SMS " + smsPort + ", WeChat pay " + payPort + ", ad page " + adPort);
             Thread.Sleep(Timeout.Infinite);
         }
 
