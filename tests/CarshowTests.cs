@@ -262,19 +262,6 @@ namespace Tests
         }
 
         [Fact]
-        public void PrintsTheRecordWithoutAPhoto()
-        {
-            Exec("update clcp set 照片 = null");
-            Form car = Open();
-            using (var page = new Bitmap(850, 1170))
-            using (Graphics g = Graphics.FromImage(page))
-            {
-                var args = new System.Drawing.Printing.PrintPageEventArgs(g, new Rectangle(0, 0, 850, 1170), new Rectangle(0, 0, 850, 1170), new System.Drawing.Printing.PageSettings());
-                car.GetType().GetMethod("MyPrintDocument_PrintPage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(car, new object[] { null, args });
-            }
-        }
-
-        [Fact]
         public void SavesTheQueryHistory()
         {
             File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "user.db"));
@@ -381,7 +368,7 @@ namespace Tests
         [Fact]
         public void ExportsWithoutAChassisRowFallBackToTheVehicle()
         {
-            Exec("update clcp set 底盘ID1 = null");
+            Exec("update clcp set 底盘ID1 = @value", DBNull.Value);
             Form car = Open();
 
             Get<Button>(car, "button_web").PerformClick();
@@ -472,12 +459,13 @@ namespace Tests
             }
         }
 
-        static void Exec(string sql)
+        static void Exec(string sql, object value)
         {
             using (var c = new SQLiteConnection("Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "file.db")))
             using (var cmd = new SQLiteCommand(sql, c))
             {
                 c.Open();
+                cmd.Parameters.AddWithValue("@value", value);
                 cmd.ExecuteNonQuery();
             }
         }

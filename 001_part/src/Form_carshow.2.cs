@@ -79,7 +79,6 @@ namespace 汽车公告查询软件
 			// This is set before any record is read, so other forms can reach this one even when
 			// nothing is found.
 			Singleton.CarshowForm = this;
-			if (reader == null) return;
 			if (!reader.HasRows)
 			{
 				MessageBox.Show("没有找到车辆！\r\n可能是公告批次升级后原车辆公告已经删除导致");

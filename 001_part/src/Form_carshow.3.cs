@@ -166,7 +166,7 @@ namespace 汽车公告查询软件
                 //1.建立新的WPS文档
                 wpsapplication.CreateNewDocument();
 
-                if (!string.IsNullOrEmpty(pictureBox1.ImageLocation))
+                if (pictureBox1.ImageLocation != "")
                 {
                     string pic_path = "";
                     // A URL is passed as is. Anything else is taken as relative to the program

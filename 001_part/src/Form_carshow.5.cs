@@ -28,8 +28,7 @@ namespace 汽车公告查询软件 {
             e.Graphics.DrawString(textBox_sxrq.Text, new Font(new FontFamily("宋体"), 10), Brushes.Black, 290, 80);
 
             //二维码
-            if (pictureBox1.Image != null)
-                e.Graphics.DrawImage(pictureBox1.Image, 500, 60, 250, 180);
+            e.Graphics.DrawImage(pictureBox1.Image, 500, 60, 250, 180);
 
             e.Graphics.DrawString("产品ID:", new Font(new FontFamily("宋体"), 10), Brushes.Black, 50, 105);
             e.Graphics.DrawString(textBox_cpno.Text, new Font(new FontFamily("宋体"), 10), Brushes.Black, 110, 105);

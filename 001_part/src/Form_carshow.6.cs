@@ -457,7 +457,7 @@ namespace 汽车公告查询软件
             // The page is written relative to the current working directory. The browser URL built
             // below prefixes StartupPath, so the two point at the same file only when the working
             // directory is the startup folder.
-            string hmlPath = Form1.docOutputDir + "\\" + textBox_cpxh.Text.Replace("/", "-") + ".html";
+            string hmlPath = Form1.docOutputDir + "\\" + textBox_cpxh.Text + ".html";
             try
             {
                 FileStream fs = new FileStream(hmlPath, FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite);
@@ -468,7 +468,7 @@ namespace 汽车公告查询软件
                 sw.Write(html);
                 //清空缓冲区
                 sw.Close();
-                string fn = Application.StartupPath + "\\" + Form1.docOutputDir + "\\" + textBox_cpxh.Text.Replace("/", "-") + ".html";
+                string fn = Application.StartupPath + "\\" + Form1.docOutputDir + "\\" + textBox_cpxh.Text + ".html";
                 fn = fn.Replace("\\", "/");
                 Form_WebBrowser form = new Form_WebBrowser("file://" + fn);
                 form.Show();
