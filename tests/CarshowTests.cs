@@ -200,6 +200,7 @@ namespace Tests
             Assert.Contains("ISB180 50", lines);
             Assert.DoesNotContain(lines, l => l.Contains("{"));
             Assert.NotEmpty(XDocument.Load(doc).Descendants(w + "binData").Single().Value);
+            Assert.False(File.Exists(Path.Combine("doc", "DFH5180XXY型厢式运输车.xml")));
         }
 
         [Fact]

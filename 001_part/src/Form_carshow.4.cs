@@ -249,8 +249,8 @@ namespace 汽车公告查询软件
             }
 
             //删除xml
-            if(File.Exists(Form1.docOutputDir+"\\" + textBox_cpxh.Text + ".xml"))
-                File.Delete(Form1.docOutputDir + "\\" + textBox_cpxh.Text + ".xml");
+            if(File.Exists(Path.Combine(Form1.docOutputDir, textBox_cpxh.Text + ".xml")))
+                File.Delete(Path.Combine(Form1.docOutputDir, textBox_cpxh.Text + ".xml"));
         }
 
         private void xml2word()
