@@ -269,18 +269,6 @@ namespace Tests
             Assert.Equal("潍柴动力-300KW", tabs[0].Text);
         }
 
-        [Fact]
-        public void PageControl_PastLastPage_GoesBackAndAsksAgain()
-        {
-            var pager = new PageControl { PageSize = 20 };
-            int asked = 0;
-            pager.PageChange += () => { asked++; pager.TotalCount = 40; };
-            pager.PageIndex = 3;
-            pager.TotalCount = 40;
-            Assert.Equal(2, pager.PageIndex);
-            Assert.Equal(1, asked);
-        }
-
         // ---- helpers ----
 
         static List<string> L(params string[] items) { return items.ToList(); }

@@ -39,15 +39,15 @@ namespace 汽车公告查询软件.UserControls
             set
             {
                 totalCount = value;
-                // Every assignment rebinds, even with an unchanged value. PageIndex is kept unless
-                // it lies past the last page.
+                // Every assignment rebinds, even with an unchanged value. PageIndex is kept as it
+                // is.
                 Bind();
             }
         }
 
         /// <summary>
-        /// Recomputes page count, label, box and buttons from TotalCount, PageSize and PageIndex;
-        /// raises PageChange only when PageIndex lies past the last page. Example: 1201 records at 120 per page gives 1201/120 + 1 =
+        /// Recomputes page count, label, box and buttons from TotalCount, PageSize and PageIndex,
+        /// without raising PageChange. Example: 1201 records at 120 per page gives 1201/120 + 1 =
         /// 11 pages, while 1200 gives exactly 10.
         /// </summary>
         private void Bind()
@@ -56,13 +56,6 @@ namespace 汽车公告查询软件.UserControls
 
             //计算一共有多少页
             PageCount = TotalCount % PageSize == 0 ? TotalCount / PageSize : TotalCount / PageSize + 1;
-            // 当前页已超出总页数（如删除了最后一页仅有的一条）时回到最后一页重新取数
-            if (PageCount > 0 && PageIndex > PageCount && PageChange != null)
-            {
-                PageIndex = PageCount;
-                PageChange();
-                return;
-            }
 
             //设置页面信息显示
             lbPageMessage.Text = "共有 " + TotalCount.ToString() + " 条记录，当前第 " + PageIndex.ToString() + "/" + PageCount.ToString() + " 页";
