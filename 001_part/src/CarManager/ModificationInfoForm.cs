@@ -274,7 +274,7 @@ namespace 汽车公告查询软件.CarManager
             }
             if (string.IsNullOrEmpty(modificationInfoControl.FileName))
             {
-                CCWin.MessageBoxEx.Show("请上传此价格文件！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                CCWin.MessageBoxEx.Show("请上传次价格文件！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return;
             }
             if (string.IsNullOrEmpty(modificationInfoControl.Remark))
