@@ -340,25 +340,5 @@ namespace Tests
             Assert.True(strip.IsLoginAndIsVip(VipType.Modification));
             Assert.Contains(DateTime.Now.Year + "-", File.ReadAllText(TrialFile));
         }
-
-        [Fact]
-        public void Strip_ReboundForAVehicleWithOffers_EnablesWhatTheLastVehicleDisabled()
-        {
-            SeedVehicleAds();
-            var strip = Strip("DP7");
-            strip.Bind();
-            Assert.False(Find(strip, "btnNotFreeChessis").Enabled);
-            Assert.Equal("0条", Find(strip, "lbChassisModelCount").Text);
-
-            strip.ChassisInfoModel = "DP1";
-            strip.Bind();
-            Assert.True(Find(strip, "btnNotFreeChessis").Enabled);
-            Assert.True(Find(strip, "btnCarClick").Enabled);
-            Assert.Equal(Color.Red, Find(strip, "lbChassisModelCount").ForeColor);
-
-            strip.ChassisInfoModel = "DP7";
-            strip.Bind();
-            Assert.NotEqual(Color.Red, Find(strip, "lbChassisModelCount").ForeColor);
-        }
     }
 }

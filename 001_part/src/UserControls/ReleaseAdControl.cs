@@ -26,8 +26,6 @@ namespace 汽车公告查询软件.UserControls
         public static ViewPartsForm PartsForm;
         public static ViewModificationForm ModificationForm;
         public List<string> LtggList = new List<string>();
-        // 设计器中的按钮图片，重新有数据时恢复
-        private readonly Image carClickBack, partsClickBack;
 
 
         public string ModificationManufactor
@@ -79,8 +77,6 @@ namespace 汽车公告查询软件.UserControls
         public ReleaseAdControl()
         {
             InitializeComponent();
-            carClickBack = btnCarClick.NormlBack;
-            partsClickBack = btnPartsClick.NormlBack;
             CheckForIllegalCrossThreadCalls = false;
         }
 
@@ -264,10 +260,6 @@ namespace 汽车公告查询软件.UserControls
                 {
                     lbChassisModelCount.ForeColor = Color.Red;
                 }
-                else
-                {
-                    lbChassisModelCount.ForeColor = Color.Black;
-                }
                 if (lbModificationModelCount.Text != "0条")
                 {
                     lbModificationModelCount.ForeColor = Color.Red;
@@ -279,10 +271,6 @@ namespace 汽车公告查询软件.UserControls
                 if (lbChassisModelFreeCount.Text != "0条")
                 {
                     lbChassisModelFreeCount.ForeColor = Color.Red;
-                }
-                else
-                {
-                    lbChassisModelFreeCount.ForeColor = Color.Black;
                 }
                 if (lbModificationFreeModelCount.Text != "0条")
                 {
@@ -297,17 +285,9 @@ namespace 汽车公告查询软件.UserControls
                 {
                     lbCarModelCount.ForeColor = Color.Red;
                 }
-                else
-                {
-                    lbCarModelCount.ForeColor = Color.Black;
-                }
                 if (lbPartsModelCount.Text != "0条")
                 {
                     lbPartsModelCount.ForeColor = Color.Red;
-                }
-                else
-                {
-                    lbPartsModelCount.ForeColor = Color.Black;
                 }
 
 
@@ -319,20 +299,10 @@ namespace 汽车公告查询软件.UserControls
                     btnFreeChessis.MouseBack = Properties.Resources.djfah;
                     btnFreeChessis.DownBack = Properties.Resources.djfah;
                 }
-                else
-                {
-                    btnFreeChessis.Enabled = true;
-                    btnFreeChessis.NormlBack = btnFreeChessis.MouseBack = btnFreeChessis.DownBack = Properties.Resources.mfckct;
-                }
                 if (lbChassisModelFreeCount.Text == "0条")
                 {
                     btnNotFreeChessis.Enabled = false;
                     btnNotFreeChessis.NormlBack = Properties.Resources.zwsjad;
-                }
-                else
-                {
-                    btnNotFreeChessis.Enabled = true;
-                    btnNotFreeChessis.NormlBack = Properties.Resources.addj1;
                 }
 
 
@@ -366,22 +336,12 @@ namespace 汽车公告查询软件.UserControls
                     btnCarClick.Enabled = false;
                     btnCarClick.NormlBack = Properties.Resources.fdjzwsj;
                 }
-                else
-                {
-                    btnCarClick.Enabled = true;
-                    btnCarClick.NormlBack = carClickBack;
-                }
 
 
                 if (lbPartsModelCount.Text == "0条")
                 {
                     btnPartsClick.Enabled = false;
                     btnPartsClick.NormlBack = Properties.Resources.fdjzwsj;
-                }
-                else
-                {
-                    btnPartsClick.Enabled = true;
-                    btnPartsClick.NormlBack = partsClickBack;
                 }
             }
             catch (Exception)
