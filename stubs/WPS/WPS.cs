@@ -1,4 +1,5 @@
 // Stand-in for the WPS Office interop types (namespace WPS): WPS Office is a host program that isn't here; this keeps the document in memory.
+// ApplicationClass.Running is no member of the interop: it is kept because the tests (CarshowTests) read the written document through it.
 using System.Collections.Generic;
 
 namespace WPS
@@ -25,7 +26,7 @@ namespace WPS
     /// <summary>The running WPS text program.</summary>
     public class ApplicationClass
     {
-        /// <summary>The programs started and not yet quit (what the COM running-object table would give).</summary>
+        /// <summary>The programs started (what the COM running-object table would give); the tests read the document through it.</summary>
         public static readonly List<ApplicationClass> Running = new List<ApplicationClass>();
 
         public ApplicationClass()
@@ -39,11 +40,6 @@ namespace WPS
         public Documents Documents { get; private set; }
         public Selection Selection { get; private set; }
         public Document ActiveDocument { get { return Documents.Count == 0 ? null : Documents[Documents.Count - 1]; } }
-
-        public void Quit()
-        {
-            Running.Remove(this);
-        }
     }
 
     public class Documents : List<Document>
@@ -205,12 +201,10 @@ namespace WPS
         public int ColumnIndex { get; private set; }
         public Range Range { get; private set; }
         public Shading Shading { get; private set; }
-        /// <summary>The cell this one was merged through, or null.</summary>
-        public Cell MergedTo { get; private set; }
 
+        /// <summary>Nothing reads a merge, so none is kept.</summary>
         public void Merge(Cell mergeTo)
         {
-            MergedTo = mergeTo;
         }
     }
 
