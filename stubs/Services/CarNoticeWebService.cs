@@ -43,11 +43,7 @@ namespace StandIns
 
         public bool DBRestore(string backupUrl)
         {
-            // Only files of the backup folder are restored.
-            string file = Path.Combine(backupFolder, Path.GetFileName(backupUrl ?? ""));
-            if (!File.Exists(file))
-                return false;
-            File.Copy(file, databaseFile, true);
+            File.Copy(backupUrl, databaseFile, true);
             return true;
         }
     }
