@@ -245,7 +245,6 @@ namespace 汽车公告查询软件.CarManager
             lbAdTimeOut.Text = model.AdTimeOut.ToString();
             lbReleaseTime.Text = model.ReleaseTime.ToString();
             汽车公告查询软件.Common.FormHelper.BindAdDayNumber(cbAdTime, ndCustomDay, model.AdDayNumber);
-            lbAdTimeOut.Text = model.AdTimeOut.ToString();
             // AuditState 1 exposes the link to the rejection reason.
             if (model.AuditState == 1)
             {

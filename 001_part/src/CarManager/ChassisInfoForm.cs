@@ -107,14 +107,12 @@ namespace 汽车公告查询软件.CarManager
             // Combo text is set from the stored day count plus "天". This relies on the bound items
             // showing that same text.
             cbAdTime.Text = model.AdDayNumber.ToString() + "天";
-            // Snapshot of the shown run time. On save in edit mode, a different combo text writes
-            // a type-3 log entry.
-            OldGgts = cbAdTime.Text;
 
             this.lbAdTimeOut.Text = model.AdTimeOut.ToString();
             this.lbReleaseTime.Text = model.ReleaseTime.ToString();
             FormHelper.BindAdDayNumber(cbAdTime, ndCustomDay, model.AdDayNumber);
-            this.lbAdTimeOut.Text = model.AdTimeOut.ToString();
+            // Snapshot of the shown run time. On save in edit mode, a different combo text writes
+            // a type-3 log entry.
             OldGgts = cbAdTime.Text;
             this.txtModel_DP.Text = model.Model;
 

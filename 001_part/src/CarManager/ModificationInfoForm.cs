@@ -70,7 +70,6 @@ namespace 汽车公告查询软件.CarManager
 
             this.lbReleaseTime.Text = release.ReleaseTime.ToString();
             汽车公告查询软件.Common.FormHelper.BindAdDayNumber(cbAdTime, ndCustomDay, release.AdDayNumber);
-            this.lbAdTimeOut.Text = release.AdTimeOut.ToString();
 
 
             this.txtModel_DP.Text = release.Model;
