@@ -70,7 +70,6 @@ namespace 汽车公告查询软件.CarManager
 
             this.lbReleaseTime.Text = release.ReleaseTime.ToString();
             汽车公告查询软件.Common.FormHelper.BindAdDayNumber(cbAdTime, ndCustomDay, release.AdDayNumber);
-            this.lbAdTimeOut.Text = release.AdTimeOut.ToString();
 
 
             this.txtModel_DP.Text = release.Model;
@@ -274,7 +273,7 @@ namespace 汽车公告查询软件.CarManager
             }
             if (string.IsNullOrEmpty(modificationInfoControl.FileName))
             {
-                CCWin.MessageBoxEx.Show("请上传此价格文件！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                CCWin.MessageBoxEx.Show("请上传次价格文件！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return;
             }
             if (string.IsNullOrEmpty(modificationInfoControl.Remark))
