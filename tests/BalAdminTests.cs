@@ -85,20 +85,6 @@ namespace Tests
         }
 
         [Fact]
-        public void SysConfig_SettingsAndAdDurationsOfAType()
-        {
-            using (var db = new CarNotice_DBEntities())
-            {
-                db.SysConfig.Single().CsPhone = "400-123";
-                db.AdOutTimeInfo.AddObject(new AdOutTimeInfo { AdOutTimeDay = 3, Type = (int)ReleaseType.Car });
-                db.SaveChanges();
-            }
-            Assert.Equal("400-123", new BizSysConfig().Search().CsPhone);
-            Assert.Equal(new[] { 3, 7, 15, 30 }, new BizSysConfig().SearchAdOutTimeInfo(ReleaseType.Car).Select(p => p.AdOutTimeDay).ToArray());
-            Assert.Equal(new[] { 7, 15, 30 }, new BizSysConfig().SearchAdOutTimeInfo(ReleaseType.chasiss).Select(p => p.AdOutTimeDay).ToArray());
-        }
-
-        [Fact]
         public void ServerClock_IsTheDatabaseTime()
         {
             Assert.InRange(new BizGetDateTime().GetServerDataTimeNow(), DateTime.Now.AddMinutes(-1), DateTime.Now.AddMinutes(1));

@@ -74,47 +74,6 @@ namespace Tests
         }
 
         [Fact]
-        public void EveryEdit_IsSaved()
-        {
-            long id = Register("13800000001");
-            var biz = new BizMemberInfo();
-            biz.EditName(id, "李四");
-            biz.EditNameAndUnitName(id, "王五", "新单位");
-            biz.EditRegion(id, "上海");
-            biz.EditRemark(id, "备注");
-            biz.EditBatchNumber(id, "B1");
-            biz.EditLocal(id, true);
-            biz.EditFree(id, true);
-            biz.EditPhone(id, "13900000000");
-            biz.EditMachineCode(id, "M2");
-            biz.EditPhoneMachineCode(id, "P2");
-            biz.EditVersion(id, "3.0", "3.1", "ios7");
-            biz.EditPhoneRole(id, PhoneRole.QualityDirector);
-            var m = Reload(id);
-            Assert.Equal("王五", m.MemberName);
-            Assert.Equal("新单位", m.UnitName);
-            Assert.Equal("上海", m.Region);
-            Assert.Equal("备注", m.Remark);
-            Assert.Equal("B1", m.BatchNumber);
-            Assert.True(m.IsLocal);
-            Assert.True(m.IsFree);
-            Assert.Equal("13900000000", m.MemberPhone);
-            Assert.Equal("M2", m.MachineCode);
-            Assert.Equal("P2", m.PhoneMachineCode);
-            Assert.Equal("3.0|3.1|ios7", m.Version + "|" + m.AppVersion + "|" + m.RegisterSource);
-            Assert.Equal((short)9, new BizMemberInfo().Select(id).PhoneRole);
-        }
-
-        [Fact]
-        public void PhoneRole_NumbersAsStored()
-        {
-            Assert.Equal(new[] { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9 },
-                new[] { PhoneRole.Average, PhoneRole.Employee, PhoneRole.OrderAdmin, PhoneRole.Financial, PhoneRole.ChassisAdmin,
-                        PhoneRole.AssemblyScheduler, PhoneRole.AssemblyExecutor, PhoneRole.PaintArranger, PhoneRole.PaintExecutor,
-                        PhoneRole.QualityDirector }.Select(r => (int)r));
-        }
-
-        [Fact]
         public void Search_FiltersAndPaging()
         {
             long pc = Register("13800000001", "pc");

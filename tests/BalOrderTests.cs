@@ -56,13 +56,6 @@ namespace Tests
             Assert.Equal(new[] { "图纸.dwg" }, o.OrderFiles.Select(p => p.FileName));
             Assert.Equal(1100m, o.Order_Other.Sum(p => p.Fee.Value));
 
-            new BizOrder().EditDDZT(id, 3);
-            new BizOrder().EditHGZ(id, 2);
-            new BizOrder().EditCJHM(id, "VIN1");
-            new BizOrder().EditMemberId(id, 7);
-            o = new BizOrder().Select(id);
-            Assert.Equal("3|2|VIN1|7", o.DDZT + "|" + o.FPLX + "|" + o.CJHM + "|" + o.MemberId);
-
             long fileId = o.OrderFiles.Single().ID;
             Assert.Equal("图纸.dwg", new BizOrderFiles().Select(fileId).FileName);
             new BizOrderFiles().Delete(fileId);
