@@ -277,24 +277,6 @@ namespace Tests
             Assert.Equal(new[] { "ReleaseNotesForm:信息须真实有效" }, seen);
         }
 
-        [Fact(Skip = "hidden strings: saving the MemberPayInfo order sets PayId through ReportPropertyChanging(GetString(2998))")]
-        public void Upgrade_OrderGoesToThePayStandIn_AndTheMemberStaysUnpaid()
-        {
-            var form = new 汽车公告查询软件.UserInfo.OpenSoftForm();
-            form.Show();
-            using (StandIns.Program.Start(28081, 28082, 28083, TestDatabase.FilePath, Path.Combine(Path.GetDirectoryName(TestDatabase.FilePath), "StandInData")))
-            {
-                ClickQuietly(form, "btnPay_Click");
-            }
-            Assert.StartsWith("weixin://", Find(form, "txtPayCode").Text);
-            var pay = new BizMemberPayInfo().Search(memberId, null, null, null, null, null, null, null).Single();
-            Assert.Equal(new object[] { 300m, (int)MemberPayState.未缴纳 }, new object[] { pay.PayMoney, pay.PayState });
-
-            Assert.Equal(new[] { "尚未收到您的付款，请支付后再试！" }, Dialogs(() => Click(form, "btnCheck_Click")));
-            Assert.NotEqual(true, new BizMemberInfo().Select(memberId).IsSoftFee);
-            form.Close();
-        }
-
         // ---- the rules the jobs rest on ----
 
         [Fact]

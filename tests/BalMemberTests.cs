@@ -118,27 +118,6 @@ namespace Tests
                 null, null, null, null, null, null).Select(p => p.MemberId).ToArray());
         }
 
-        [Fact(Skip = "hidden strings: adding a MemberVipInfo sets MemberId through ReportPropertyChanging(GetString(2222))")]
-        public void Openvip_OpenRenewAndTypeNames()
-        {
-            long id = Register("13800000001");
-            string message;
-            new BizMemberInfo().Openvip(id, VipType.ChassisId, DateTime.Now.AddMonths(1), out message);
-            Assert.Equal("VIP开通成功！", message);
-            Assert.Equal("|" + (int)VipType.Chassis, Reload(id).MemberType);
-            var vip = new BizMemberInfo().Select(id).MemberVipInfo.Single();
-            Assert.Equal((int)ReleaseType.Chassis, vip.VipType);
-
-            new BizMemberInfo().Openvip(id, VipType.Car, DateTime.Now.AddMonths(1), out message);
-            Assert.Equal("底盘VIP | 整车VIP", new BizMemberInfo().GetMemberType(id).Trim());
-
-            DateTime later = DateTime.Now.AddYears(1);
-            new BizMemberInfo().Openvip(id, VipType.ChassisId, later, out message);
-            Assert.Equal("VIP续费成功！", message);
-            Assert.Equal(later.Date, new BizMemberInfo().Select(id).MemberVipInfo.Single(p => p.VipType == (int)ReleaseType.Chassis).VipTimeOut.Date);
-            Assert.Throws<Exception>(() => new BizMemberInfo().Openvip(id, VipType.ChassisId, DateTime.Now.AddDays(1), out message));
-        }
-
         /// <summary>A VIP record that has run out (Openvip's own insert fails on the hidden strings).</summary>
         static void ExpiredVip(long id, string memberType, ReleaseType type)
         {

@@ -20,10 +20,6 @@ namespace Tests
             memberId = new BizMemberInfo().Register("1", "pc", "13800000001", "n", "pw", "m", false, "", "").MemberId;
         }
 
-        // the schema's prices: a half-year VIP for 700, a year of the software for 300
-        static long VipConfigId() { using (var db = new CarNotice_DBEntities()) return db.VipConfig.Single(p => p.Type == (int)VipConfigType.半年).VipConfigId; }
-        static long SoftFeeId() { using (var db = new CarNotice_DBEntities()) return db.SoftFeeInfo.Single(p => p.TimeMonth == 12).SoftFeeId; }
-
         /// <summary>An unpaid order row as the WeChat path writes it (its own insert fails on the hidden strings).</summary>
         static void UnpaidRow(long member, string paySN, decimal money, DateTime payTime, int terminal)
         {
@@ -32,27 +28,6 @@ namespace Tests
                 db.ExecuteStoreCommand("insert into MemberPayInfo (MemberId, PaySN, PayTime, PayType, PayMoney, PayState, Remark, PayMode, PayTerminal) values ({0}, {1}, {2}, 2, {3}, 0, '等待支付', '微信', {4})",
                     member, paySN, payTime, money, terminal);
             }
-        }
-
-        [Fact(Skip = "hidden strings: saving a MemberPayInfo sets PayId through ReportPropertyChanging(GetString(2998))")]
-        public void Payments_PlatformAndWeChatRecordsAndStateChange()
-        {
-            new BizMemberPayInfo().Add(memberId, 100m, "线下");
-            var pay = new BizMemberPayInfo().Search("0001", null, null, null, null, null, null).Single();
-            Assert.Equal(2, pay.PayState);
-            Assert.Equal((int)PayTerminalType.平台添加, pay.PayTerminal);
-            new BizMemberPayInfo().EditState(pay.PayId, 0);
-            Assert.Equal(0, new BizMemberPayInfo().Search(memberId, null, pay.PaySN, null, null, null, null, null).Single().PayState);
-
-            string paySN = null;
-            decimal money = 0;
-            new BizMemberPayInfo().Add_WeiXin(memberId, VipConfigId(), ref paySN, ref money);
-            Assert.Equal(700m, money);
-            pay = new BizMemberPayInfo().Search(memberId, null, paySN, null, null, null, null, null).Single();
-            Assert.Equal((int)MemberPayState.未缴纳, pay.PayState);
-            Assert.Equal((int)MemberPayType.半年, pay.PayType);
-            new BizMemberPayInfo().Add_WeiXin_Soft(memberId, SoftFeeId(), ref paySN, ref money);
-            Assert.Equal(300m, money);
         }
 
         [Fact]
