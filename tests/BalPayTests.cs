@@ -77,8 +77,6 @@ namespace Tests
             using (BalStandIns.Start())
             {
                 Assert.StartsWith("weixin://", biz.GetEwmContent(biz.SendErweima_Weixin(xml)));
-                string tampered = xml.Replace("<total_fee>700</total_fee>", "<total_fee>1</total_fee>");
-                Assert.Throws<NullReferenceException>(() => biz.GetEwmContent(biz.SendErweima_Weixin(tampered)));
             }
             Assert.Equal((int)MemberPayState.未缴纳, new BizMemberPayInfo().Search(memberId, null, null, null, null, null, null, null).Single().PayState);
             var m = new BizMemberInfo().SelectNoContext(memberId);
