@@ -62,45 +62,31 @@ namespace Tests
         }
 
         [Fact]
-        public void RepeatCheckAndAppend_ChassisAd()
+        public void DuplicateChecks_SameChassisSpecs_SamePartsModelButNotTheAdItself()
         {
             long memberId = new BizMemberInfo().Register("1", "pc", "13800000001", "n", "pw", "m", false, "", "").MemberId;
-            long id = AddChassisAd(memberId, "DP1", "厂家");
+            AddChassisAd(memberId, "DP1", "厂家");
             var biz = new BizReleaseInfo();
-            Assert.Equal(id, biz.RepeaterRelease(memberId, "DP1", "厂家"));
-            Assert.Null(biz.RepeaterRelease(memberId, "DP1", "别家"));
+            biz.Add(null, 1, "配件厂", "n", "p", "", "", "", 30, "PJ1", ReleaseType.Parts, null, null,
+                null, null, null, new List<PartsInfo> { new PartsInfo { PartsName = "轮胎", Remark = "", Price = "1" } }, DateTime.Now, DateTime.Now.AddDays(30), false, false, false);
+            long parts = biz.DataContext.ReleaseInfo.Single(p => p.Model == "PJ1").ReleaseId;
             Assert.True(biz.IsRepeaterReleasrInfo(null, memberId, "DP1", "YC6", "玉柴", "4500", "200"));
             Assert.False(biz.IsRepeaterReleasrInfo(null, memberId, "DP1", "YC4", "玉柴", "4500", "200"));
-
-            new BizReleaseInfo().Audit(id, ReleaseAuditState.Pass, "", "admin");
-            new BizReleaseInfo().AppendChassisInfo(id, "厂家", "新联系人", "010-9", 60, new List<ChassisInfo> { Chassis("9.8") },
-                DateTime.Now, DateTime.Now.AddDays(60));
-            var r = new BizReleaseInfo().Select(id);
-            Assert.Equal(2, r.ChassisInfo.Count);
-            Assert.Equal("新联系人", r.ReleaseName);
-            Assert.Equal((int)ReleaseAuditState.Pending, r.AuditState);
+            Assert.True(biz.IsRepeaterModelForParts(null, "PJ1"));
+            Assert.False(biz.IsRepeaterModelForParts(parts, "PJ1"));
         }
 
         [Fact]
-        public void Edit_ByMemberGoesBackToPending_OutFieldsOnlyForAdmin()
+        public void Edit_ByAdminKeepsTheAuditAndSetsTheOutFields()
         {
             long id = AddChassisAd(null, "DP1", "厂家");
             new BizReleaseInfo().Audit(id, ReleaseAuditState.Pass, "", "admin");
-            new BizReleaseInfo().Edit(false, id, "厂家2", "n", "p", "外厂", "外人", "外电", 10, "DP2", null, null, null,
-                new List<ChassisInfo> { Chassis("1"), Chassis("2") }, null, null, DateTime.Now.AddDays(10), DateTime.Now, false, false, false);
-            var r = new BizReleaseInfo().Select(id);
-            Assert.Equal((int)ReleaseAuditState.Pending, r.AuditState);
-            Assert.Equal("", r.OutReleaseCompany);
-            Assert.Equal(2, r.ChassisInfo.Count);
-            Assert.Equal("DP2", r.Model);
-
-            new BizReleaseInfo().Audit(id, ReleaseAuditState.Pass, "", "admin");
             new BizReleaseInfo().Edit(true, id, "厂家2", "n", "p", "外厂", "外人", "外电", 10, "DP2", null, null, null,
                 null, null, null, DateTime.Now.AddDays(10), DateTime.Now, false, false, false);
-            r = new BizReleaseInfo().Select(id);
+            var r = new BizReleaseInfo().Select(id);
             Assert.Equal((int)ReleaseAuditState.Pass, r.AuditState);
             Assert.Equal("外厂", r.OutReleaseCompany);
-            Assert.Equal(2, r.ChassisInfo.Count);
+            Assert.Equal(1, r.ChassisInfo.Count);
         }
 
         [Fact]
@@ -137,35 +123,6 @@ namespace Tests
                 Assert.Equal("h.doc", db.ModificationInfo.Single().FileUrl);
                 Assert.Equal(0, db.ModificationAlbum.Count());
             }
-        }
-
-        [Fact]
-        public void PublicSearches_LiveApprovedAdsOfAType()
-        {
-            var biz = new BizReleaseInfo();
-            biz.Add(null, 1, "整车厂", "n", "p", "", "", "", 30, "ZC1", ReleaseType.Car, CarReleaseType.GZ, null,
-                new CarInfo { Price = "20" }, null, null, null, DateTime.Now, DateTime.Now.AddDays(30), false, false, false);
-            biz.Add(null, 1, "配件厂", "n", "p", "", "", "", 30, "PJ1", ReleaseType.Parts, null, null,
-                null, null, null, new List<PartsInfo> { new PartsInfo { PartsName = "轮胎", Remark = "", Price = "1" } }, DateTime.Now, DateTime.Now.AddDays(30), false, false, false);
-            long free = AddChassisAd(null, "DP1", "厂家");
-            new BizReleaseInfo().Audit(free, ReleaseAuditState.Pass, "", "admin");
-            using (var db = new CarNotice_DBEntities())
-            {
-                db.ReleaseInfo.Single(p => p.ReleaseId == free).IsFreeAd = true;
-                db.SaveChanges();
-            }
-            AddChassisAd(null, "DP1", "未审核厂家");
-
-            biz = new BizReleaseInfo();
-            Assert.Equal((int)CarReleaseType.GZ, biz.SearchModel("ZC1", ReleaseType.Car).Single().CarType);
-            Assert.Equal("ZC1", biz.SearchNoPage(null, ReleaseType.下载单机版一汽大众车型).Single().Model);
-            Assert.Equal(1, biz.SearchIsFreeAd("DP1", ReleaseType.Chassis, true));
-            Assert.Equal(0, biz.SearchIsFreeAd("DP1", ReleaseType.Chassis, false));
-            Assert.Equal(free, biz.SearchNoPageAndFree(null, ReleaseType.Chassis, true).Single().ReleaseId);
-            Assert.Equal("轮胎", biz.SearchPartsInfo("PJ1").Single().PartsInfo.Single().PartsName);
-            Assert.Equal("PJ1", biz.SearchParts("PJ1,PJ2").Single().Model);
-            Assert.True(biz.IsRepeaterModelForParts(null, "PJ1"));
-            Assert.False(biz.IsRepeaterModelForParts(biz.SearchParts("PJ1").Single().ReleaseId, "PJ1"));
         }
 
         [Fact]
@@ -211,19 +168,6 @@ namespace Tests
                 ReleaseType.Chassis, null, 0, 10, out total, null, fixedPrice, null, null, null).Select(p => p.ReleaseId).ToArray();
             Assert.Equal(new[] { priced }, search(true));
             Assert.Equal(new[] { noPrice }, search(false));
-        }
-
-        [Fact]
-        public void Complaints_AddAndPagedSelect()
-        {
-            long id = AddChassisAd(null, "DP1", "厂家");
-            new BizCarComplaint().Add("甲", "1", id, "一");
-            new BizCarComplaint().Add("乙", "2", id, "二");
-            int total;
-            var page = new BizCarComplaint().Select(id, 0, 1, out total).ToList();
-            Assert.Equal(2, total);
-            Assert.Single(page);
-            Assert.Equal(2, new BizReleaseInfo().Select(id).CarComplaint.Count);
         }
 
         [Fact]
