@@ -82,6 +82,10 @@ namespace Tests
         {
             for (int round = 1; round <= 2; round++)
             {
+                if (round == 2)
+                {
+                    new BizReleaseInfo().Audit(Ads().Single().ReleaseId, ReleaseAuditState.Pass, "", "admin");
+                }
                 var chooser = new ReleaseTypeForm { ChassisInfoModel = "DP100", EngineModelList = L("YC6", "WP10"), ManufactorList = L("玉柴", "潍柴"), PowerList = L("180", "240"), WheelbaseList = L("4500") };
                 chooser.Show();
                 Handler(chooser, "btnChassis_Click");
@@ -104,6 +108,7 @@ namespace Tests
             var ad = Ads().Single();
             Assert.Equal((int)ReleaseType.Chassis, ad.Type);
             Assert.Equal(15, ad.AdDayNumber);
+            Assert.Equal((int)ReleaseAuditState.Pending, ad.AuditState);
             Assert.Equal(new[] { "YC6/180", "WP10/240", "YC6/180", "WP10/240" }, ad.ChassisInfo.Select(c => c.EngineModel + "/" + c.Power).ToArray());
             Assert.Contains("追加", dialogs.Last());
         }
