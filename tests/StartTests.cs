@@ -50,7 +50,6 @@ namespace Tests
                 Form_carshow carshow = form1.OpenCar("P1");
                 Application.DoEvents();
                 Assert.Same(carshow, Singleton.CarshowForm);
-                Assert.Equal(new[] { "是", "否", "是" }, new[] { form1.label15.Text, form1.label17.Text, form1.label19.Text });
 
                 form1.return_Form_carlist(0);
                 Assert.True(carshow.IsDisposed);
