@@ -40,7 +40,8 @@ namespace Tests
         public void Form1_ListsTheNoticeDatabase_AndOpensAVehicle()
         {
             Form1.IsConnectionWeb = false;
-            NoticeDatabase("insert into clcp (CPNO, 批次, CPTEMP, 车辆型号, 企业名称, mz, ry, hb) values ('P1', '280', '厢式运输车 ABC5040XXY', 'ABC5040XXY', '甲汽车厂', '1', '0', '1'), ('P2', '280', '罐式车 DEF5160GYY', 'DEF5160GYY', '乙汽车厂', '0', '0', '0')");
+            NoticeDatabase(new[] { "P1", "280", "厢式运输车 ABC5040XXY", "ABC5040XXY", "甲汽车厂" },
+                new[] { "P2", "280", "罐式车 DEF5160GYY", "DEF5160GYY", "乙汽车厂" });
             using (Form1 form1 = new Form1())
             {
                 form1.Show();
@@ -124,8 +125,8 @@ namespace Tests
             return (CheckBox)form.Controls.Find(name, false)[0];
         }
 
-        /// <summary>A fresh notice database (file.db beside the program) from the shipped schema.</summary>
-        static void NoticeDatabase(string rows)
+        /// <summary>A fresh notice database (file.db beside the program) from the shipped schema, with vehicles of CPNO, 批次, CPTEMP, 车辆型号, 企业名称.</summary>
+        static void NoticeDatabase(params string[][] vehicles)
         {
             string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "file.db");
             File.Delete(file);
@@ -133,8 +134,16 @@ namespace Tests
             using (var cmd = conn.CreateCommand())
             {
                 conn.Open();
-                cmd.CommandText = File.ReadAllText(Path.Combine(SourceRoot(), "001_part", "sql", "notice.sql")) + rows;
+                cmd.CommandText = File.ReadAllText(Path.Combine(SourceRoot(), "001_part", "sql", "notice.sql"));
                 cmd.ExecuteNonQuery();
+                cmd.CommandText = "insert into clcp (CPNO, 批次, CPTEMP, 车辆型号, 企业名称) values (@p0, @p1, @p2, @p3, @p4)";
+                foreach (string[] vehicle in vehicles)
+                {
+                    cmd.Parameters.Clear();
+                    for (int i = 0; i < vehicle.Length; i++)
+                        cmd.Parameters.AddWithValue("@p" + i, vehicle[i]);
+                    cmd.ExecuteNonQuery();
+                }
             }
         }
 
