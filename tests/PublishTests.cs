@@ -28,8 +28,9 @@ namespace Tests
         public PublishTests()
         {
             TestDatabase.Fresh();
-            Sql("insert into MemberInfo (MemberPhone, MemberName, MemberPassword, IsLocal, MemberType, IsFree, CreateTime, UnitName, PhoneRole) values ('13800000000', '张三', 'x', 1, '', 0, '2024-01-01 00:00:00', '测试单位', 0)");
-            Sql("insert into MemberInfo (MemberPhone, MemberName, MemberPassword, IsLocal, MemberType, IsFree, CreateTime, UnitName, PhoneRole) values ('13900000000', '李四', 'x', 1, '', 0, '2024-01-01 00:00:00', '别的单位', 0)");
+            const string member = "insert into MemberInfo (MemberPhone, MemberName, MemberPassword, IsLocal, MemberType, IsFree, CreateTime, UnitName, PhoneRole) values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8)";
+            Sql(member, "13800000000", "张三", "x", 1, "", 0, "2024-01-01 00:00:00", "测试单位", 0);
+            Sql(member, "13900000000", "李四", "x", 1, "", 0, "2024-01-01 00:00:00", "别的单位", 0);
             Singleton.MemberInfo = new CarNotice.Model.MemberInfo { MemberId = 1, MemberName = "张三", MemberPhone = "13800000000", UnitName = "测试单位" };
         }
 
@@ -290,13 +291,17 @@ namespace Tests
 
         static List<string> L(params string[] items) { return items.ToList(); }
 
-        static void Sql(string sql)
+        static void Sql(string sql, params object[] values)
         {
             using (var conn = new SQLiteConnection("Data Source=" + TestDatabase.FilePath))
             using (var cmd = conn.CreateCommand())
             {
                 conn.Open();
                 cmd.CommandText = sql;
+                for (int i = 0; i < values.Length; i++)
+                {
+                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                }
                 cmd.ExecuteNonQuery();
             }
         }
