@@ -307,7 +307,7 @@ namespace Tests
             var strip = Strip();
             using (var db = new CarNotice_DBEntities())
             {
-                db.ExecuteStoreCommand("update SysConfig set TrialDayCar = 0");
+                db.ExecuteStoreCommand("update SysConfig set TrialDayCar = {0}", 0);
             }
             Assert.Equal(new[] { "您当前为试用用户，无法充值VIP，点击“确定”升级为付费用户！", "OpenSoftForm" },
                 Dialogs(() => Assert.False(strip.IsLoginAndIsVip(VipType.Car))));

@@ -150,7 +150,8 @@ namespace Tests
             long other = Register("13800000002");
             using (var db = new CarNotice_DBEntities())
             {
-                db.ExecuteStoreCommand("insert into MemberPayInfo (MemberId, PaySN, PayTime, PayType, PayMoney, PayState, PayTerminal) values ({0}, 'sn', {1}, 1, 700, 0, 0)", id, DateTime.Now);
+                db.ExecuteStoreCommand("insert into MemberPayInfo (MemberId, PaySN, PayTime, PayType, PayMoney, PayState, PayTerminal) values ({0}, {1}, {2}, {3}, {4}, {5}, {6})",
+                    id, "sn", DateTime.Now, 1, 700, 0, 0);
             }
             ExpiredVip(id, "|" + (int)VipType.CarOverdue, ReleaseType.Car);
             BalReleaseTests.AddChassisAd(id, "DP1", "厂家");

@@ -25,8 +25,8 @@ namespace Tests
         {
             using (var db = new CarNotice_DBEntities())
             {
-                db.ExecuteStoreCommand("insert into MemberPayInfo (MemberId, PaySN, PayTime, PayType, PayMoney, PayState, Remark, PayMode, PayTerminal) values ({0}, {1}, {2}, 2, {3}, 0, '等待支付', '微信', {4})",
-                    member, paySN, payTime, money, terminal);
+                db.ExecuteStoreCommand("insert into MemberPayInfo (MemberId, PaySN, PayTime, PayType, PayMoney, PayState, Remark, PayMode, PayTerminal) values ({0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8})",
+                    member, paySN, payTime, 2, money, 0, "等待支付", "微信", terminal);
             }
         }
 

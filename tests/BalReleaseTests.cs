@@ -36,8 +36,8 @@ namespace Tests
                 null, null, info, null, DateTime.Now, DateTime.Now.AddDays(30), isFreeAd, false, true);
             long id = biz.DataContext.ReleaseInfo.Where(p => p.Model == model).Max(p => p.ReleaseId);
             // album rows as the upload writes them (a ModificationAlbum cannot be saved through EF: hidden strings)
-            biz.DataContext.ExecuteStoreCommand("insert into ModificationAlbum (ModificationId, ImagePath, ImageType, IsLocal) values ({0}, 'a.jpg', 0, 1), ({0}, 'b.jpg', 0, 0)",
-                biz.DataContext.ModificationInfo.Single(p => p.ReleaseId == id).ModificationId);
+            biz.DataContext.ExecuteStoreCommand("insert into ModificationAlbum (ModificationId, ImagePath, ImageType, IsLocal) values ({0}, {1}, {2}, {3}), ({0}, {4}, {2}, {5})",
+                biz.DataContext.ModificationInfo.Single(p => p.ReleaseId == id).ModificationId, "a.jpg", 0, 1, "b.jpg", 0);
             return id;
         }
 
