@@ -86,7 +86,7 @@ namespace Tests
             var r = new BizReleaseInfo().Select(id);
             Assert.Equal((int)ReleaseAuditState.Pass, r.AuditState);
             Assert.Equal("外厂", r.OutReleaseCompany);
-            Assert.Equal(1, r.ChassisInfo.Count);
+            Assert.Single(r.ChassisInfo);
         }
 
         [Fact]
