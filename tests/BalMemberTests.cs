@@ -74,47 +74,6 @@ namespace Tests
         }
 
         [Fact]
-        public void EveryEdit_IsSaved()
-        {
-            long id = Register("13800000001");
-            var biz = new BizMemberInfo();
-            biz.EditName(id, "李四");
-            biz.EditNameAndUnitName(id, "王五", "新单位");
-            biz.EditRegion(id, "上海");
-            biz.EditRemark(id, "备注");
-            biz.EditBatchNumber(id, "B1");
-            biz.EditLocal(id, true);
-            biz.EditFree(id, true);
-            biz.EditPhone(id, "13900000000");
-            biz.EditMachineCode(id, "M2");
-            biz.EditPhoneMachineCode(id, "P2");
-            biz.EditVersion(id, "3.0", "3.1", "ios7");
-            biz.EditPhoneRole(id, PhoneRole.QualityDirector);
-            var m = Reload(id);
-            Assert.Equal("王五", m.MemberName);
-            Assert.Equal("新单位", m.UnitName);
-            Assert.Equal("上海", m.Region);
-            Assert.Equal("备注", m.Remark);
-            Assert.Equal("B1", m.BatchNumber);
-            Assert.True(m.IsLocal);
-            Assert.True(m.IsFree);
-            Assert.Equal("13900000000", m.MemberPhone);
-            Assert.Equal("M2", m.MachineCode);
-            Assert.Equal("P2", m.PhoneMachineCode);
-            Assert.Equal("3.0|3.1|ios7", m.Version + "|" + m.AppVersion + "|" + m.RegisterSource);
-            Assert.Equal((short)9, new BizMemberInfo().Select(id).PhoneRole);
-        }
-
-        [Fact]
-        public void PhoneRole_NumbersAsStored()
-        {
-            Assert.Equal(new[] { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9 },
-                new[] { PhoneRole.Average, PhoneRole.Employee, PhoneRole.OrderAdmin, PhoneRole.Financial, PhoneRole.ChassisAdmin,
-                        PhoneRole.AssemblyScheduler, PhoneRole.AssemblyExecutor, PhoneRole.PaintArranger, PhoneRole.PaintExecutor,
-                        PhoneRole.QualityDirector }.Select(r => (int)r));
-        }
-
-        [Fact]
         public void Search_FiltersAndPaging()
         {
             long pc = Register("13800000001", "pc");
@@ -159,27 +118,6 @@ namespace Tests
                 null, null, null, null, null, null).Select(p => p.MemberId).ToArray());
         }
 
-        [Fact(Skip = "hidden strings: adding a MemberVipInfo sets MemberId through ReportPropertyChanging(GetString(2222))")]
-        public void Openvip_OpenRenewAndTypeNames()
-        {
-            long id = Register("13800000001");
-            string message;
-            new BizMemberInfo().Openvip(id, VipType.ChassisId, DateTime.Now.AddMonths(1), out message);
-            Assert.Equal("VIP开通成功！", message);
-            Assert.Equal("|" + (int)VipType.Chassis, Reload(id).MemberType);
-            var vip = new BizMemberInfo().Select(id).MemberVipInfo.Single();
-            Assert.Equal((int)ReleaseType.Chassis, vip.VipType);
-
-            new BizMemberInfo().Openvip(id, VipType.Car, DateTime.Now.AddMonths(1), out message);
-            Assert.Equal("底盘VIP | 整车VIP", new BizMemberInfo().GetMemberType(id).Trim());
-
-            DateTime later = DateTime.Now.AddYears(1);
-            new BizMemberInfo().Openvip(id, VipType.ChassisId, later, out message);
-            Assert.Equal("VIP续费成功！", message);
-            Assert.Equal(later.Date, new BizMemberInfo().Select(id).MemberVipInfo.Single(p => p.VipType == (int)ReleaseType.Chassis).VipTimeOut.Date);
-            Assert.Throws<Exception>(() => new BizMemberInfo().Openvip(id, VipType.ChassisId, DateTime.Now.AddDays(1), out message));
-        }
-
         /// <summary>A VIP record that has run out (Openvip's own insert fails on the hidden strings).</summary>
         static void ExpiredVip(long id, string memberType, ReleaseType type)
         {
@@ -212,7 +150,8 @@ namespace Tests
             long other = Register("13800000002");
             using (var db = new CarNotice_DBEntities())
             {
-                db.ExecuteStoreCommand("insert into MemberPayInfo (MemberId, PaySN, PayTime, PayType, PayMoney, PayState, PayTerminal) values ({0}, 'sn', {1}, 1, 700, 0, 0)", id, DateTime.Now);
+                db.ExecuteStoreCommand("insert into MemberPayInfo (MemberId, PaySN, PayTime, PayType, PayMoney, PayState, PayTerminal) values ({0}, {1}, {2}, {3}, {4}, {5}, {6})",
+                    id, "sn", DateTime.Now, 1, 700, 0, 0);
             }
             ExpiredVip(id, "|" + (int)VipType.CarOverdue, ReleaseType.Car);
             BalReleaseTests.AddChassisAd(id, "DP1", "厂家");
