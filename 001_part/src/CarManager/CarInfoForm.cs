@@ -203,7 +203,7 @@ namespace 汽车公告查询软件.CarManager
             ibcPanel_zc.Visible = true;
             ibcPanel_dp.Visible = false;
             ibcPanel_gz.Visible = false;
-            txtModel.Text = ModificationModel;
+            txtModel.Text = ChassisInfoModel;
         }
 
         private void rbGz_CheckedChanged(object sender, System.EventArgs e)
