@@ -18,16 +18,19 @@ namespace 汽车公告查询软件.Common
 
         public void InsertImage(string key, string imageUrl)
         {
-            Stream stream = WebRequest.Create(imageUrl).GetResponse().GetResponseStream();
-
-            // Every picture is forced to 300×250 pixels, whatever its original aspect ratio.
-            Image image = new Bitmap(Image.FromStream(stream), 300, 250);
-            // The bookmark named by key must exist in the template for text to land in the
-            // intended place.
-            documentBuilder.MoveToBookmark(key);
-            // The line break first puts the picture on its own paragraph below the bookmark text.
-            documentBuilder.Writeln();
-            documentBuilder.InsertImage(image );
+            using (WebResponse response = WebRequest.Create(imageUrl).GetResponse())
+            using (Stream stream = response.GetResponseStream())
+            using (Image source = Image.FromStream(stream))
+            {
+                // Every picture is forced to 300×250 pixels, whatever its original aspect ratio.
+                Image image = new Bitmap(source, 300, 250);
+                // The bookmark named by key must exist in the template for text to land in the
+                // intended place.
+                documentBuilder.MoveToBookmark(key);
+                // The line break first puts the picture on its own paragraph below the bookmark text.
+                documentBuilder.Writeln();
+                documentBuilder.InsertImage(image );
+            }
         }
 
         public void InsertValue(string key, string value)
