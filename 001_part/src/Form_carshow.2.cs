@@ -253,6 +253,7 @@ namespace 汽车公告查询软件
 									this.button_dpid1.Enabled = true;
 									getdpzl(button15, textBox_dpid1.Text);
 								}
+							rdp1.Close();
 						}
 						else
 							textBox_dpxh1.Text = (!reader.IsDBNull(62) ? reader.GetString(62) : "");
@@ -269,6 +270,7 @@ namespace 汽车公告查询软件
 									this.button_dpid2.Enabled = true;
 									getdpzl(button14, textBox_dpid2.Text);
 								}
+							rdp2.Close();
 						}
 						else
 							textBox_dpxh2.Text = (!reader.IsDBNull(63) ? reader.GetString(63) : "");
@@ -286,6 +288,7 @@ namespace 汽车公告查询软件
 									this.button_dpid3.Enabled = true;
 									getdpzl(button13, textBox_dpid3.Text);
 								}
+							rdp3.Close();
 						}
 						else
 							textBox_dpxh3.Text = (!reader.IsDBNull(64) ? reader.GetString(64) : "");
@@ -303,6 +306,7 @@ namespace 汽车公告查询软件
 									this.button_dpid4.Enabled = true;
 									getdpzl(button12, textBox_dpid4.Text);
 								}
+							rdp4.Close();
 						}
 						else
 							textBox_dpxh4.Text = (!reader.IsDBNull(65) ? reader.GetString(65) : "");
@@ -487,7 +491,8 @@ namespace 汽车公告查询软件
 		{
 			// The popup target is taken from the browser's status text. The new window is
 			// cancelled and the address is opened in the application's own browser form.
-			Uri u = new Uri(((WebBrowser)sender).StatusText);
+			Uri u;
+			if (!Uri.TryCreate(((WebBrowser)sender).StatusText, UriKind.Absolute, out u)) return;
 			e.Cancel = true;
 			Form_WebBrowser or = new Form_WebBrowser(u.ToString());
 			or.Show();
@@ -679,6 +684,7 @@ namespace 汽车公告查询软件
 						web.ScrollBarsEnabled = false;//不显示滚动条
 						web.IsWebBrowserContextMenuEnabled = false;//不允许使用右键	
 						web.ScriptErrorsSuppressed = true;
+						web.NewWindow -= new CancelEventHandler(webBrowser_NewWindow);
 						web.NewWindow += new CancelEventHandler(webBrowser_NewWindow);
 						}));
 					}
