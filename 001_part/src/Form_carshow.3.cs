@@ -73,7 +73,14 @@ namespace 汽车公告查询软件
                     client.Headers.Add("User-Agent", "Microsoft Internet Explorer");
                     // Copies from ImageLocation itself rather than the shown Image, so the saved
                     // file is the source bytes, not a re-encoded copy.
-                    client.DownloadFile(pic.ImageLocation, name);
+                    try
+                    {
+                        client.DownloadFile(pic.ImageLocation, name);
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message);
+                    }
                 }
             }
         }
@@ -166,7 +173,7 @@ namespace 汽车公告查询软件
                 //1.建立新的WPS文档
                 wpsapplication.CreateNewDocument();
 
-                if (pictureBox1.ImageLocation != "")
+                if (!string.IsNullOrEmpty(pictureBox1.ImageLocation))
                 {
                     string pic_path = "";
                     // A URL is passed as is. Anything else is taken as relative to the program
