@@ -457,7 +457,7 @@ namespace 汽车公告查询软件
             // The page is written relative to the current working directory. The browser URL built
             // below prefixes StartupPath, so the two point at the same file only when the working
             // directory is the startup folder.
-            string hmlPath = Form1.docOutputDir + "\\" + textBox_cpxh.Text + ".html";
+            string hmlPath = Form1.docOutputDir + "\\" + textBox_cpxh.Text.Replace("/", "-") + ".html";
             try
             {
                 FileStream fs = new FileStream(hmlPath, FileMode.OpenOrCreate, System.IO.FileAccess.ReadWrite);
@@ -468,7 +468,7 @@ namespace 汽车公告查询软件
                 sw.Write(html);
                 //清空缓冲区
                 sw.Close();
-                string fn = Application.StartupPath + "\\" + Form1.docOutputDir + "\\" + textBox_cpxh.Text + ".html";
+                string fn = Application.StartupPath + "\\" + Form1.docOutputDir + "\\" + textBox_cpxh.Text.Replace("/", "-") + ".html";
                 fn = fn.Replace("\\", "/");
                 Form_WebBrowser form = new Form_WebBrowser("file://" + fn);
                 form.Show();
@@ -503,6 +503,7 @@ namespace 汽车公告查询软件
                     web.Location = new Point(1, 1);
                     web.ScrollBarsEnabled = false;
                     web.Size = new Size(panel4.Width - 2, panel4.Height - 2);
+                    web.NewWindow -= new CancelEventHandler(webBrowser_NewWindow);
                     web.NewWindow += new CancelEventHandler(webBrowser_NewWindow);
                     adisload = true;
                 }
