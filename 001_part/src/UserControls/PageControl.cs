@@ -156,7 +156,11 @@ namespace 汽车公告查询软件.UserControls
             {
                 // The pattern above accepts only digits with at least one nonzero digit, so page
                 // is at least 1. Empty, zero or signed input is cleared below and raises no event.
-                int page = Convert.ToInt32(txtPage.Text);
+                int page;
+                if (!int.TryParse(txtPage.Text, out page))
+                {
+                    page = int.MaxValue;
+                }
                 // A page past the end is clamped to the last page, and the box is rewritten to
                 // show it.
                 if (page > PageCount)
