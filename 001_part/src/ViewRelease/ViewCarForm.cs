@@ -90,14 +90,14 @@ namespace 汽车公告查询软件.ViewRelease
             if (release == null || release.Count() <= 0)
             {
                 MessageBox.Show("无数据！", "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                Close();
+                Invoke(new MethodInvoker(Close));
             }
             else
             {
                 // The list box and detail fields are filled on the UI thread through Invoke. The
                 // loading image is hidden only after a non-empty result.
                 Invoke(new ShowReleaseInfoDelegate(BindListBox), release);
-                pbLoading.Visible = false;
+                Invoke(new MethodInvoker(() => pbLoading.Visible = false));
             }
         }
 
