@@ -119,13 +119,12 @@ namespace 汽车公告查询软件
         {
             try
             {
-                // Any load or write failure, such as a missing file or bad XML, is caught here and
+                // Any load or write failure, such as bad XML or an unwritable file, is caught here and
                 // shown to the user instead of reaching the caller.
-                var value = System.Xml.Linq.XDocument.Load(fileName);
-                // The stream wraps wordData with a fixed capacity, so the saved document
-                // overwrites that array from its start and cannot grow past its length. A longer
-                // document throws, and that ends in the message box below.
-                StreamWriter sw = new StreamWriter(new MemoryStream(wordData),Encoding.UTF8,17600);
+                var value = System.Xml.Linq.XDocument.Load(new MemoryStream(wordData));
+                // The document parsed from wordData is saved to fileName as UTF-8, replacing any
+                // existing file.
+                StreamWriter sw = new StreamWriter(fileName, false, Encoding.UTF8, 17600);
                                                
 
                 value.Save(sw);
@@ -150,7 +149,7 @@ namespace 汽车公告查询软件
             // Null here means one of the paths was empty, so nothing is exported.
             if (bytes == null)
                 return;
-            ExportWord(bytes, xmlFilePath);
+            ExportWord(bytes, fileName);
 
         }
     }
