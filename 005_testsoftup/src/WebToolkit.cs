@@ -93,10 +93,20 @@ namespace testsoftup
         public static string Post(string url, Encoding encode, int receiveTimeout = 0, int sendTimeout = 0)
         {
             UrlInfo info = ParseURL(url);
-            string sendInfo = string.Format(
-                "POST {0} HTTP/1.1\r\nHost:{1}:{2}\r\nContent-Length:{3}\r\nContent-Type:application/x-www-form-urlencoded\r\nConnection:Close\r\n\r\n{4}"
-                , info.File, info.Host, info.Port.ToString(), info.Body.Length, info.Body);
-            return GetResponse(info.Host, info.Port, sendInfo, encode, receiveTimeout, sendTimeout);
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create("http://" + info.Host + ":" + info.Port + info.File);
+            request.Method = "POST";
+            request.ContentType = "application/x-www-form-urlencoded";
+            byte[] data = Encoding.UTF8.GetBytes(info.Body);
+            request.ContentLength = data.Length;
+            using (Stream rs = request.GetRequestStream())
+            {
+                rs.Write(data, 0, data.Length);
+            }
+            using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+            using (StreamReader sr = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
+            {
+                return sr.ReadToEnd();
+            }
         }
 
     }
