@@ -21,7 +21,7 @@ namespace 汽车公告查询软件
         {
             SaveFileDialog save = new SaveFileDialog();
             save.Filter = ".doc|*.doc";
-            save.FileName = textBox_cpxh.Text;
+            save.FileName = textBox_cpxh.Text.Replace("/", "-");
             DialogResult dr = save.ShowDialog();
             // Cancelling the dialog returns before any file is touched.
             if (dr != DialogResult.OK)
@@ -38,8 +38,8 @@ namespace 汽车公告查询软件
                 // text, overwriting any earlier copy. The relative template path depends on the
                 // current working directory. That copy is loaded here and deleted at the end,
                 // whether or not the save succeeded.
-                File.Copy("模板.xml", Form1.docOutputDir+"\\" + textBox_cpxh.Text + ".xml", true);
-                xml.Load(Form1.docOutputDir + "\\" + textBox_cpxh.Text + ".xml");
+                File.Copy("模板.xml", Form1.docOutputDir+"\\" + textBox_cpxh.Text.Replace("/", "-") + ".xml", true);
+                xml.Load(Form1.docOutputDir + "\\" + textBox_cpxh.Text.Replace("/", "-") + ".xml");
             }
             catch (Exception e)
             {
@@ -51,7 +51,8 @@ namespace 汽车公告查询软件
             con = xml.InnerXml.ToString();
 
             Byte[] bytes = GetBytesByImage(pictureBox1);
-            String base64 = Convert.ToBase64String(bytes);
+            // A vehicle without a photo has no image, and its picture stays empty.
+            String base64 = bytes == null ? "" : Convert.ToBase64String(bytes);
             // The picture goes in first. Base64 text has no braces, so it cannot form a
             // placeholder that a later Replace would match.
             con = con.Replace("{pic}", base64);
@@ -249,15 +250,15 @@ namespace 汽车公告查询软件
             }
 
             //删除xml
-            if(File.Exists(Path.Combine(Form1.docOutputDir, textBox_cpxh.Text + ".xml")))
-                File.Delete(Path.Combine(Form1.docOutputDir, textBox_cpxh.Text + ".xml"));
+            if(File.Exists(Path.Combine(Form1.docOutputDir, textBox_cpxh.Text.Replace("/", "-") + ".xml")))
+                File.Delete(Path.Combine(Form1.docOutputDir, textBox_cpxh.Text.Replace("/", "-") + ".xml"));
         }
 
         private void xml2word()
         {
             // The base path has no extension. The template is copied to both a .xml and a .doc
             // path before the export helper runs with the XSLT template.
-            var filename = Form1.docOutputDir + "\\" + textBox_cpxh.Text;
+            var filename = Form1.docOutputDir + "\\" + textBox_cpxh.Text.Replace("/", "-");
             File.Copy("模板.xml", filename + ".xml", true);
             File.Copy("模板.xml", filename + ".doc", true);
             Xml2WordHelper.ExportWord(filename + ".xml", "模板.xslt", filename + ".doc");
