@@ -382,6 +382,57 @@ namespace Tests
             Assert.Equal("10/10+8", WPS.ApplicationClass.Running.Single().ActiveDocument.Tables.Single().Cell(18, 2).Range.Text);
         }
 
+        [Fact]
+        public void ExportsAProductModelWithASlashUnderADashedName()
+        {
+            Exec("update clcp set CPTEMP = @value", "DFH5180XXY/A型厢式运输车");
+            Form car = Open();
+            string doc = Path.Combine(work, "斜线.doc");
+            using (new Answerer(doc))
+            {
+                Get<Button>(car, "button_web").PerformClick();
+                Get<Button>(car, "button_saveword").PerformClick();
+            }
+
+            Assert.Contains("<td>东风牌</td>", File.ReadAllText(Path.Combine("doc", "DFH5180XXY-A型厢式运输车.html")));
+            XNamespace w = "http://schemas.microsoft.com/office/word/2003/wordml";
+            Assert.Contains("DFH5180XXY/A型厢式运输车", XDocument.Load(doc).Descendants(w + "t").Select(t => t.Value));
+            Assert.False(File.Exists(Path.Combine("doc", "DFH5180XXY-A型厢式运输车.xml")));
+        }
+
+        [Fact]
+        public void ExportsWithoutAPhoto()
+        {
+            Exec("update clcp set 照片 = @value", DBNull.Value);
+            Form car = Open();
+            WPS.ApplicationClass.Running.Clear();
+            string doc = Path.Combine(work, "无照片.doc");
+            var answerer = new Answerer(doc);
+            using (answerer)
+            {
+                Get<Button>(car, "button_savewps").PerformClick();
+                Get<Button>(car, "button_saveword").PerformClick();
+            }
+
+            Assert.DoesNotContain(answerer.Messages, m => m.StartsWith("导出WPS出错"));
+            Assert.Equal("东风牌", WPS.ApplicationClass.Running.Single().ActiveDocument.Tables.Single().Cell(2, 2).Range.Text);
+            XNamespace w = "http://schemas.microsoft.com/office/word/2003/wordml";
+            Assert.Contains("DFH5180XXY型厢式运输车", XDocument.Load(doc).Descendants(w + "t").Select(t => t.Value));
+        }
+
+        [Fact]
+        public void SavingAPhotoThatCannotBeFetchedSaysWhy()
+        {
+            Form1.GETPIC = false;
+            Form car = Open();
+            var answerer = new Answerer(Path.Combine(work, "none.jpg"));
+            using (answerer)
+                Get<Button>(car, "button1").PerformClick();
+
+            Assert.Single(answerer.Messages);
+            Assert.False(File.Exists(Path.Combine(work, "none.jpg")));
+        }
+
         // ---------------------------------------------------------------- helpers
 
         Form Open()

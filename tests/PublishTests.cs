@@ -58,6 +58,9 @@ namespace Tests
             var form = Application.OpenForms.OfType<CarInfoForm>().Single();
             Assert.True(chooser.IsDisposed);
 
+            // The complete vehicle is offered on the chassis model.
+            F<RadioButton>(form, "rbZc").Checked = true;
+            Assert.Equal("DP100", F<Control>(form, "txtModel").Text);
             F<RadioButton>(form, "rbDp").Checked = true;
             F<ComboBox>(form, "cbEngineModel_DP").SelectedIndex = 1;
             F<Control>(form, "txtRemark_DP").Text = "国六 6x4";
@@ -237,6 +240,11 @@ namespace Tests
             Assert.Equal(20, grid.Rows.Count);
             Assert.Equal(25, pager.TotalCount);
             Handler(pager, "btnNextPage_Click");
+            Assert.Equal(5, grid.Rows.Count);
+            // A page number too long for an int goes to the last page.
+            F<Control>(pager, "txtPage").Text = "99999999999";
+            Handler(pager, "btnJumpPage_Click");
+            Assert.Equal("2", F<Control>(pager, "txtPage").Text);
             Assert.Equal(5, grid.Rows.Count);
 
             F<ComboBox>(list, "cbAdType").SelectedIndex = 1;
