@@ -637,6 +637,7 @@ namespace Tests
         sealed class Answerer : IDisposable
         {
             readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            readonly Dictionary<Form, int> ticks = new Dictionary<Form, int>();
             public readonly List<Form> Forms = new List<Form>();
             public readonly List<string> Messages = new List<string>();
 
@@ -649,6 +650,13 @@ namespace Tests
                         ComboBox name = All(f).OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
                         if (f.AcceptButton != null && name != null && saveAs != null)
                         {
+                            // Mono's file dialog makes thumbnails of the pictures it lists on a
+                            // thread of its own; closed while that thread runs, it deadlocks. It is
+                            // answered after it has been open for a few ticks.
+                            if (!ticks.ContainsKey(f))
+                                ticks[f] = 0;
+                            if (++ticks[f] < 4)
+                                continue;
                             name.Text = saveAs;
                             ((Button)f.AcceptButton).PerformClick();
                             continue;
