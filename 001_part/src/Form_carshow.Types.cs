@@ -3,8 +3,6 @@ using CarNotice.Bal;
 using CarNotice.Model;
 using Common;
 using System.Windows.Forms;
-using CarNotice.Bal;
-using CarNotice.Model;
 using testsoftup;
 using Aspose.Words;
 
