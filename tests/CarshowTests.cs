@@ -493,7 +493,7 @@ namespace Tests
             using (var c = new SQLiteConnection("Data Source=" + db))
             {
                 c.Open();
-                using (var cmd = new SQLiteCommand(File.ReadAllText(Path.Combine(SourceRoot(), "001_part", "sql", "notice.sql")), c))
+                using (var cmd = new SQLiteCommand(File.ReadAllText(Path.Combine(SourceRoot(), "汽车公告查询软件", "sql", "notice.sql")), c))
                     cmd.ExecuteNonQuery();
                 Insert(c, "clcp", car);
                 Insert(c, "chpdpk", chassis);

@@ -134,7 +134,7 @@ namespace Tests
             using (var cmd = conn.CreateCommand())
             {
                 conn.Open();
-                cmd.CommandText = File.ReadAllText(Path.Combine(SourceRoot(), "001_part", "sql", "notice.sql"));
+                cmd.CommandText = File.ReadAllText(Path.Combine(SourceRoot(), "汽车公告查询软件", "sql", "notice.sql"));
                 cmd.ExecuteNonQuery();
                 cmd.CommandText = "insert into clcp (CPNO, 批次, CPTEMP, 车辆型号, 企业名称) values (@p0, @p1, @p2, @p3, @p4)";
                 foreach (string[] vehicle in vehicles)

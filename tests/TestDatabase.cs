@@ -32,7 +32,7 @@ namespace Tests
             using (var cmd = conn.CreateCommand())
             {
                 conn.Open();
-                cmd.CommandText = File.ReadAllText(Path.Combine(SourceRoot(), "003_CarNoticeModel", "sql", "CarNoticeDB.sql"));
+                cmd.CommandText = File.ReadAllText(Path.Combine(SourceRoot(), "CarNotice.Model", "sql", "CarNoticeDB.sql"));
                 cmd.ExecuteNonQuery();
             }
         }

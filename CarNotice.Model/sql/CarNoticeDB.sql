@@ -1,5 +1,5 @@
 -- CarNotice_DB schema for the SQLite stand-in of the server database (EF4 store of CarNotice.Model).
--- Create the file: sqlite3 CarNotice_DB.db < 003_CarNoticeModel/sql/CarNoticeDB.sql
+-- Create the file: sqlite3 CarNotice_DB.db < CarNotice.Model/sql/CarNoticeDB.sql
 
 create table [AdOutTimeInfo] (
   [AdOutTimeId] integer primary key autoincrement,
