@@ -648,7 +648,7 @@ namespace 汽车公告查询软件.CarManager
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "底盘信息";
             this.TitleColor = System.Drawing.Color.White;
-            this.Load += new System.EventHandler(this.CarInfoForm_Load);
+            this.Load += new System.EventHandler(this.ChassisInfoForm_Load);
             this.skinPanel1.ResumeLayout(false);
             this.skinPanel1.PerformLayout();
             this.skinPanel2.ResumeLayout(false);

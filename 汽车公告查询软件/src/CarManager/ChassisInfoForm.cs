@@ -161,7 +161,7 @@ namespace 汽车公告查询软件.CarManager
             tabControl.SelectedIndex =0;
         }
 
-        private void CarInfoForm_Load(object sender, EventArgs e)
+        private void ChassisInfoForm_Load(object sender, EventArgs e)
         {
             // Contact fields default to the logged-in member. BindData then overwrites them with
             // the saved ad's values.

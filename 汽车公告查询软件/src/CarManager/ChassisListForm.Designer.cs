@@ -540,7 +540,7 @@ namespace 汽车公告查询软件.CarManager
             this.Name = "ChassisListForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "底盘列表";
-            this.Load += new System.EventHandler(this.CarList_Load);
+            this.Load += new System.EventHandler(this.ChassisListForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvData)).EndInit();
             this.skinContextMenuStrip.ResumeLayout(false);
             this.ResumeLayout(false);

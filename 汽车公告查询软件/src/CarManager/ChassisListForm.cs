@@ -13,7 +13,7 @@ namespace 汽车公告查询软件.CarManager
             InitializeComponent();
         }
 
-        private void CarList_Load(object sender, EventArgs e)
+        private void ChassisListForm_Load(object sender, EventArgs e)
         {
             // The page size must be set before the first BindData reads it.
             pageControl.PageSize = 20;

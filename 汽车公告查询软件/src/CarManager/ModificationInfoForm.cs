@@ -131,7 +131,7 @@ namespace 汽车公告查询软件.CarManager
         /// Member details are filled in first and then overwritten by BindData when an id is given,
         /// so an existing notice keeps its own publisher details.
         /// </summary>
-        private void CarInfoForm_Load(object sender, EventArgs e)
+        private void ModificationInfoForm_Load(object sender, EventArgs e)
         {
             #region 绑定发布人
             this.txtReleaseName.Text = Singleton.MemberInfo.MemberName;
@@ -1038,7 +1038,7 @@ namespace 汽车公告查询软件.CarManager
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "改装信息";
             this.TitleColor = System.Drawing.Color.White;
-            this.Load += new System.EventHandler(this.CarInfoForm_Load);
+            this.Load += new System.EventHandler(this.ModificationInfoForm_Load);
             this.skinPanel1.ResumeLayout(false);
             this.skinPanel1.PerformLayout();
             this.skinPanel2.ResumeLayout(false);
