@@ -170,8 +170,6 @@ namespace 汽车公告查询软件.CarManager
                 modificationModel = value;
                 txtModel.Text = value;
                 txtModel.ReadOnly = true;
-                txtModel.Text = value;
-                txtModel.ReadOnly = true;
             }
         }
         #endregion
