@@ -244,7 +244,7 @@ namespace 汽车公告查询软件.CarManager
             lbReleaseTime.Text = model.ReleaseTime.ToString();
             汽车公告查询软件.Common.FormHelper.BindAdDayNumber(cbAdTime, ndCustomDay, model.AdDayNumber);
             // AuditState 1 exposes the link to the rejection reason.
-            if (model.AuditState == 1)
+            if (model.AuditState == (int)ReleaseAuditState.NotPass)
             {
                 AuditReason = model.AuditReason;
                 lbAuditMessage.Visible = true;
@@ -252,7 +252,7 @@ namespace 汽车公告查询软件.CarManager
             // CarType 0, 1 and 2 map to the complete, modified and chassis panels, matching
             // CarReleaseType.ZC, GZ and DP used on save. Checked is set before txtModel because
             // the CheckedChanged handler overwrites txtModel with the preset model.
-            if (model.CarType == 0)
+            if (model.CarType == (int)CarReleaseType.ZC)
             {
                 rbZc.Checked = true;
                 ibcPanel_zc.Visible = true;
@@ -270,7 +270,7 @@ namespace 汽车公告查询软件.CarManager
                 // Otherwise the NumericUpDown rejects the value with an exception.
                 ndPrice_ZC.Value = Convert.ToDecimal(model.CarInfo.Single().Price);
             }
-            if (model.CarType == 1)
+            if (model.CarType == (int)CarReleaseType.GZ)
             {
                 rbGz.Checked = true;
                 ibcPanel_zc.Visible = false;
@@ -280,7 +280,7 @@ namespace 汽车公告查询软件.CarManager
                 txtConfigRemark_GZ.Text = model.CarInfo.Single().ConfigRemark;
                 ndPrice_GZ.Value = Convert.ToDecimal(model.CarInfo.Single().Price);
             }
-            if (model.CarType == 2)
+            if (model.CarType == (int)CarReleaseType.DP)
             {
                 rbDp.Checked = true;
                 ibcPanel_zc.Visible = false;

@@ -117,7 +117,7 @@ namespace 汽车公告查询软件.CarManager
             this.txtModel_DP.Text = model.Model;
 
             // AuditState 1 shows the link to the refusal reason stored in AuditReason.
-            if (model.AuditState == 1)
+            if (model.AuditState == (int)ReleaseAuditState.NotPass)
             {
                 AuditReason = model.AuditReason;
                 lbAuditMessage.Visible = true;

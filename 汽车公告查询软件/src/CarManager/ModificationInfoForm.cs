@@ -75,7 +75,7 @@ namespace 汽车公告查询软件.CarManager
             this.txtModel_DP.Text = release.Model;
             // Audit state 1 marks a refused audit; only then is the reason kept and its link
             // shown.
-            if (release.AuditState == 1)
+            if (release.AuditState == (int)global::Common.ReleaseAuditState.NotPass)
             {
                 this.AuditReason = release.AuditReason;
                 this.lbAuditMessage.Visible = true;

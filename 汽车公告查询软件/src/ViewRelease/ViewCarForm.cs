@@ -153,7 +153,7 @@ namespace 汽车公告查询软件.ViewRelease
 
             // CarType 0, 2 and 1 each pick one panel. Any other value leaves the panels and fields
             // as the previous offer left them.
-            if (release.CarType == 0)
+            if (release.CarType == (int)global::Common.CarReleaseType.ZC)
             {
                 lbModelTypeName.Text = "匹配型号：";
 
@@ -197,7 +197,7 @@ namespace 汽车公告查询软件.ViewRelease
                 toolTipTemp_2.SetToolTip(lbConfigRemark_ZC, lbConfigRemark_ZC.Text);
 
             }
-            if (release.CarType == 2)
+            if (release.CarType == (int)global::Common.CarReleaseType.DP)
             {
                 lbModelTypeName.Text = "匹配型号：";
 
@@ -232,7 +232,7 @@ namespace 汽车公告查询软件.ViewRelease
                 ToolTip toolTipTemp_4 = new ToolTip();
                 toolTipTemp_4.SetToolTip(lbRemark_DP, lbRemark_DP.Text);
             }
-            if (release.CarType == 1)
+            if (release.CarType == (int)global::Common.CarReleaseType.GZ)
             {
                 lbModelTypeName.Text = "匹配型号：";
 
