@@ -191,7 +191,7 @@ namespace 汽车公告查询软件
                     cellnumbersx = 1;
                 }
                 string list = string.Empty;
-                if (((int)cellnumber / 26) < 1 || cellnumber == 26)
+                if ((cellnumber / 26) < 1 || cellnumber == 26)
                 {
                     list = ZM[cellnumbersx - 1];
                 }
@@ -199,10 +199,10 @@ namespace 汽车公告查询软件
                 {
                     if (cellnumber == 52)
                     {
-                        list = ZM[(int)(cellnumber / 26) - 2] + ZM[cellnumbersx - 1];
+                        list = ZM[cellnumber / 26 - 2] + ZM[cellnumbersx - 1];
                     }
                     else
-                        list = ZM[(int)(cellnumber / 26) - 1] + ZM[cellnumbersx - 1];
+                        list = ZM[cellnumber / 26 - 1] + ZM[cellnumbersx - 1];
                 }
                 sheet.Cells[list + 1].PutValue(headers[i]);
                 sheet.Cells[list + 1].SetStyle(styleheader);

@@ -207,7 +207,7 @@ namespace 汽车公告查询软件
             // Word export.
             switch (Form1.docOutputType)
             {
-                case 1:
+                case (int)WordType.WPS:
                     savexml(WordType.WPS);
                     break;
 
@@ -290,8 +290,8 @@ namespace 汽车公告查询软件
             if (this.MoveFlag)
             {
                 // Convert.ToInt16 throws OverflowException for a step outside the short range.
-                this.panel2.Left += Convert.ToInt16((int)(e.X - this.xPos));
-                this.panel2.Top += Convert.ToInt16((int)(e.Y - this.yPos));
+                this.panel2.Left += Convert.ToInt16(e.X - this.xPos);
+                this.panel2.Top += Convert.ToInt16(e.Y - this.yPos);
             }
         }
 
