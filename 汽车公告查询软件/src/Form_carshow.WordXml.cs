@@ -47,7 +47,7 @@ namespace 汽车公告查询软件
                 return;
             }
             // Filling works on the raw markup string, so every value lands in the XML exactly as
-            // typed or stored. Line 192 parses the whole string again afterwards.
+            // typed or stored. Assigning it back to xml.InnerXml below parses the whole string again.
             con = xml.InnerXml.ToString();
 
             Byte[] bytes = GetBytesByImage(pictureBox1);

@@ -13,7 +13,7 @@ namespace 汽车公告查询软件
 {
     internal class Xml2WordHelper
     {
-        //通过数据，xpath和xlst文件获得word文件的二进制数据
+        //通过数据，xpath和xslt文件获得word文件的二进制数据
         public static byte[] GetWordData(IXPathNavigable xpath, XslCompiledTransform xslt)
         {
             // A null stylesheet gives null, which callers treat as no output. No transform is
