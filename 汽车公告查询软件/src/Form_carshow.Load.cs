@@ -99,22 +99,21 @@ namespace 汽车公告查询软件
 						// build both the cache path and the download URL from it.
 						PCForDB = (!reader.IsDBNull(1) ? reader.GetString(1) : "");
 						//公告批次扩展变更标识
-						string str3 = string.Empty;
+						string kzSuffix = string.Empty;
 						// A missing KZ column throws here. It only leaves the batch without a
 						// suffix instead of ending the whole read.
 						try
 						{
-							string str4;
-							switch ((str4 = reader["KZ"].ToString().ToUpper()))
+							switch (reader["KZ"].ToString().ToUpper())
 							{
 								case "K":
 									{
-										str3 = "（扩展）";
+										kzSuffix = "（扩展）";
 										break;
 									}
 								case "G":
 									{
-										str3 = "（变更）";
+										kzSuffix = "（变更）";
 										break;
 									}
 							}
@@ -122,14 +121,14 @@ namespace 汽车公告查询软件
 						catch (Exception)
 						{
 						}
-						textBox_pc.Text = PCForDB + str3;
+						textBox_pc.Text = PCForDB + kzSuffix;
 
-						if (!string.IsNullOrEmpty(str3))
+						if (!string.IsNullOrEmpty(kzSuffix))
 						{
 							// Only the suffix after the batch text is coloured red. For example,
 							// with a batch of length 6, the selection covers characters 6 to 6
 							// plus the suffix length.
-							this.textBox_pc.Select(PCForDB.Length, str3.Length);
+							this.textBox_pc.Select(PCForDB.Length, kzSuffix.Length);
 							this.textBox_pc.SelectionColor = System.Drawing.Color.Red;
 						}
 
@@ -402,8 +401,8 @@ namespace 汽车公告查询软件
 				releaseAdControl1.BindMzRyHb(mz,ry,hb);
 
 				List<string> power = new List<string>();
-				List<string> edpl = new List<string>();
-				List<string> pfpkqy = new List<string>();
+				List<string> wheelbaseList = new List<string>();
+				List<string> manufactorList = new List<string>();
 				List<string> engineModelList = new List<string>();
 				List<string> ltggList = new List<string>();
 
@@ -419,8 +418,8 @@ namespace 汽车公告查询软件
 					}
 				}
 
-				string[] str_edpl = textBox_fdjxh.Lines;
-				foreach (string s in str_edpl)
+				string[] str_fdjxh = textBox_fdjxh.Lines;
+				foreach (string s in str_fdjxh)
 				{
 					if (!string.IsNullOrEmpty(s))
 					{
@@ -437,12 +436,12 @@ namespace 汽车公告查询软件
 					}
 				}
 
-				string[] str_pfpkqy = textBox_fdjqy.Lines;
-				foreach (string s in str_pfpkqy)
+				string[] str_fdjqy = textBox_fdjqy.Lines;
+				foreach (string s in str_fdjqy)
 				{
 					if (!string.IsNullOrEmpty(s))
 					{
-						pfpkqy.Add(s);
+						manufactorList.Add(s);
 					}
 				}
 
@@ -453,14 +452,14 @@ namespace 汽车公告查询软件
 				{
 					if (!string.IsNullOrEmpty(s))
 					{
-						edpl.Add(s);
+						wheelbaseList.Add(s);
 					}
 				}
 
 				releaseAdControl1.EngineModelList = engineModelList;
-				releaseAdControl1.ManufactorList = pfpkqy;
+				releaseAdControl1.ManufactorList = manufactorList;
 				releaseAdControl1.PowerList = power;
-				releaseAdControl1.WheelbaseList = edpl;
+				releaseAdControl1.WheelbaseList = wheelbaseList;
 				releaseAdControl1.LtggList = ltggList;
 
 
@@ -665,18 +664,18 @@ namespace 汽车公告查询软件
 			{
 				try
 				{
-					HtmlElement qqNumber = null;
+					HtmlElement noAdElement = null;
 					// The document is read through Invoke because WebBrowser must be used on its
 					// UI thread.
 					this.Invoke(new Action(() =>
 					{
 						HtmlDocument htmlDoc = web.Document;
-						qqNumber = htmlDoc.GetElementById("noad");
+						noAdElement = htmlDoc.GetElementById("noad");
 					}));
 					// If the page has no "noad" element, the ad browser is set up as a fixed,
 					// scroll-free panel. If the element exists, or any error occurs, panel3 is
 					// hidden.
-					if (qqNumber == null)
+					if (noAdElement == null)
 					{
 						this.Invoke(new Action(() =>
 						{
@@ -756,8 +755,7 @@ namespace 汽车公告查询软件
 					command.CommandText = "select DPID,底盘型号,底盘类别,产品名称,M发动机,M发企业,M排量,M功率 from chpdpk where DPID = @dpid limit 1";
 					command.Parameters.AddWithValue("@dpid", dpid);
 					command.Connection = conn;
-					SQLiteDataReader reader = command.ExecuteReader();
-					return reader;
+					return command.ExecuteReader();
 				}
 				finally
 				{

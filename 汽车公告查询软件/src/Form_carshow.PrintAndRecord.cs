@@ -282,12 +282,10 @@ namespace 汽车公告查询软件 {
         private int getTextBoxLine(RichTextBox tb) {
 
             string text = tb.Text;
-            int i = 0;
             int S = tb.SelectionStart;
 
             text = text.Substring(0, S);
-            i = Regex.Matches(text, @"\n").Count;
-            return i;
+            return Regex.Matches(text, @"\n").Count;
         }
 
 
