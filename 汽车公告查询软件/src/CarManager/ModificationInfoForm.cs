@@ -348,8 +348,8 @@ namespace 汽车公告查询软件.CarManager
         /// <param name="e"></param>
         private void lbAuditMessage_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            AuditMessageForm ControlAdmin = new AuditMessageForm(AuditReason);
-            ControlAdmin.ShowDialog();
+            AuditMessageForm auditMessageForm = new AuditMessageForm(AuditReason);
+            auditMessageForm.ShowDialog();
 
         }
 

@@ -104,18 +104,18 @@ namespace 汽车公告查询软件.UserControls
             {
                 return;
             }
-            var frmasd = new ReleaseTypeForm();
-            frmasd.ChassisInfoModel = ChassisInfoModel;
-            frmasd.ModificationManufactor = ModificationManufactor;
-            frmasd.EngineModelList = EngineModelList;
-            frmasd.ModificationModel = ModificationModel;
-            frmasd.WXCC = WXCC;
-            frmasd.PowerList = PowerList;
-            frmasd.ManufactorList = ManufactorList;
-            frmasd.WheelbaseList = WheelbaseList;
-            frmasd.LtggList = LtggList;
-            frmasd.PartsModel = PartsModel;
-            frmasd.Show();
+            var releaseTypeForm = new ReleaseTypeForm();
+            releaseTypeForm.ChassisInfoModel = ChassisInfoModel;
+            releaseTypeForm.ModificationManufactor = ModificationManufactor;
+            releaseTypeForm.EngineModelList = EngineModelList;
+            releaseTypeForm.ModificationModel = ModificationModel;
+            releaseTypeForm.WXCC = WXCC;
+            releaseTypeForm.PowerList = PowerList;
+            releaseTypeForm.ManufactorList = ManufactorList;
+            releaseTypeForm.WheelbaseList = WheelbaseList;
+            releaseTypeForm.LtggList = LtggList;
+            releaseTypeForm.PartsModel = PartsModel;
+            releaseTypeForm.Show();
         }
 
         public void BindCount()
@@ -248,13 +248,13 @@ namespace 汽车公告查询软件.UserControls
                 {
                     lbPartsModelCount.Text = "0条";
                 }
-                int l = 0;
-                var m2 = biz.SearchPartsInfo(null);
-                foreach (var item in m2)
+                int allPartsCount = 0;
+                var allParts = biz.SearchPartsInfo(null);
+                foreach (var item in allParts)
                 {
-                    l += item.PartsInfo.Count;
+                    allPartsCount += item.PartsInfo.Count;
                 }
-                lbPartsCount.Text = l.ToString()+"条";
+                lbPartsCount.Text = allPartsCount.ToString()+"条";
 
                 if (lbChassisModelCount.Text != "0条")
                 {
@@ -856,18 +856,18 @@ namespace 汽车公告查询软件.UserControls
             {
                 return;
             }
-            var frmasd = new ReleaseTypeForm();
-            frmasd.ChassisInfoModel = ChassisInfoModel;
-            frmasd.ModificationManufactor = ModificationManufactor;
-            frmasd.EngineModelList = EngineModelList;
-            frmasd.ModificationModel = ModificationModel;
-            frmasd.WXCC = WXCC;
-            frmasd.PowerList = PowerList;
-            frmasd.ManufactorList = ManufactorList;
-            frmasd.WheelbaseList = WheelbaseList;
-            frmasd.LtggList = LtggList;
-            frmasd.PartsModel = PartsModel;
-            frmasd.Show();
+            var releaseTypeForm = new ReleaseTypeForm();
+            releaseTypeForm.ChassisInfoModel = ChassisInfoModel;
+            releaseTypeForm.ModificationManufactor = ModificationManufactor;
+            releaseTypeForm.EngineModelList = EngineModelList;
+            releaseTypeForm.ModificationModel = ModificationModel;
+            releaseTypeForm.WXCC = WXCC;
+            releaseTypeForm.PowerList = PowerList;
+            releaseTypeForm.ManufactorList = ManufactorList;
+            releaseTypeForm.WheelbaseList = WheelbaseList;
+            releaseTypeForm.LtggList = LtggList;
+            releaseTypeForm.PartsModel = PartsModel;
+            releaseTypeForm.Show();
         }
 
     }
