@@ -19,11 +19,11 @@ namespace Tests
             return new ChassisInfo { Power = "200", EngineManufacturers = "玉柴", EngineModel = "YC6", Wheelbase = "4500", Remark = "", Price = price };
         }
 
-        /// <summary>A member's chassis ad as ChassisInfoForm publishes it (ReleaseType.chasiss).</summary>
+        /// <summary>A member's chassis ad as ChassisInfoForm publishes it (ReleaseType.Chassis).</summary>
         public static long AddChassisAd(long? memberId, string model, string company, string price = "12.5")
         {
             var biz = new BizReleaseInfo();
-            biz.Add(memberId, null, company, "联系人", "010-1", "", "", "", 30, model, ReleaseType.chasiss, null, null,
+            biz.Add(memberId, null, company, "联系人", "010-1", "", "", "", 30, model, ReleaseType.Chassis, null, null,
                 null, new List<ChassisInfo> { Chassis(price) }, null, null, DateTime.Now, DateTime.Now.AddDays(30), false, false, false);
             return biz.DataContext.ReleaseInfo.Where(p => p.Model == model).Max(p => p.ReleaseId);
         }

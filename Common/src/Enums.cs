@@ -9,7 +9,6 @@ namespace Common
     {
         [Description("底盘")]
         Chassis = 0,
-        chasiss = Chassis,
         底盘 = Chassis,
         [Description("改装")]
         Modification = 1,
@@ -18,7 +17,6 @@ namespace Common
         Parts = 2,
         [Description("整车")]
         Car = 3,
-        下载单机版一汽大众车型 = Car,
     }
 
     /// <summary>

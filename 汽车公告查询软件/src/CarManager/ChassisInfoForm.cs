@@ -168,7 +168,7 @@ namespace 汽车公告查询软件.CarManager
             txtReleaseName.Text = Singleton.MemberInfo.MemberName;
             txtReleasePhone.Text = Singleton.MemberInfo.MemberPhone;
             this.txtReleaseCompany.Text = Singleton.MemberInfo.UnitName;
-            FormHelper.BindAdShowTimeAndCustom(cbAdTime,ReleaseType.chasiss);
+            FormHelper.BindAdShowTimeAndCustom(cbAdTime,ReleaseType.Chassis);
             // BindData must run before the EditType switch, because the "edit" case reads the
             // expiry colour that BindData sets.
             if (ReleaseId != null && ReleaseId>0)
@@ -359,7 +359,7 @@ namespace 汽车公告查询软件.CarManager
                     else
                     {
                         // New ads are stored as chassis type with the combo's day count.
-                        releaseInfo.Add(Singleton.MemberInfo.MemberId, null, txtReleaseCompany.Text, txtReleaseName.Text, txtReleasePhone.Text, "", "", "", FormHelper.GetAdDayNumber(cbAdTime, ndCustomDay), txtModel_DP.Text, ReleaseType.chasiss, null, null, null, ChassisInfo, null, null, Convert.ToDateTime(lbReleaseTime.Text), Helper.TimeFormat(lbAdTimeOut.Text), false, false, false);
+                        releaseInfo.Add(Singleton.MemberInfo.MemberId, null, txtReleaseCompany.Text, txtReleaseName.Text, txtReleasePhone.Text, "", "", "", FormHelper.GetAdDayNumber(cbAdTime, ndCustomDay), txtModel_DP.Text, ReleaseType.Chassis, null, null, null, ChassisInfo, null, null, Convert.ToDateTime(lbReleaseTime.Text), Helper.TimeFormat(lbAdTimeOut.Text), false, false, false);
                         msg = "发布成功！\r您的信息需要审核，8小时内审核通过，如有问题电话联系" + (new BizSysConfig().Search().CsPhone);
                     }
                     break;

@@ -26,10 +26,10 @@ namespace 汽车公告查询软件.ViewRelease
         {
             BizReleaseInfo provider = new BizReleaseInfo();
             /*获取底盘型号查询信息*/
-            var chassisInfo = provider.SearchNoPage(ChassisInfoModel, ReleaseType.下载单机版一汽大众车型);
+            var chassisInfo = provider.SearchNoPage(ChassisInfoModel, ReleaseType.Car);
 
             /*获取产品型号查询信息*/
-            var modificationInfo = provider.SearchNoPage(ModificationModel, ReleaseType.下载单机版一汽大众车型);
+            var modificationInfo = provider.SearchNoPage(ModificationModel, ReleaseType.Car);
 
 
             System.Collections.Generic.List<CarNotice.Model.ReleaseInfo> releaseInfoList = new System.Collections.Generic.List<CarNotice.Model.ReleaseInfo>();
