@@ -390,7 +390,7 @@ namespace 汽车公告查询软件.CarManager
                     // An expired advert opens read-only with only Close and the re-release button.
                     if (lbAdTimeOut.ForeColor == Color.Red)
                     {
-                        SetEnabled(true);
+                        SetReadOnly(true);
                         btnSave.Visible = false;
                         btnClose.Location = new System.Drawing.Point(478, 466);
                         btnRelease.Visible = true;
@@ -400,7 +400,7 @@ namespace 汽车公告查询软件.CarManager
                 case "info":
                     btnSave.Visible = false;
                     btnClose.Location = new System.Drawing.Point(393, 466);
-                    SetEnabled(true);
+                    SetReadOnly(true);
                     break;
                 default:
                     break;
@@ -486,7 +486,7 @@ namespace 汽车公告查询软件.CarManager
             }
         }
         //窗体查看状态的方法
-        public void SetEnabled(bool isReadOnly)
+        public void SetReadOnly(bool isReadOnly)
         {
             txtReleaseCompany.ReadOnly = isReadOnly;
             txtReleaseName.ReadOnly = isReadOnly;
@@ -748,7 +748,7 @@ namespace 汽车公告查询软件.CarManager
         {
             // Unlocking also re-enables the kind radio buttons, which is why they are disabled
             // again below; the kind of a re-released listing stays fixed.
-            SetEnabled(false);
+            SetReadOnly(false);
             // A fresh release time followed by SelectedIndex 0 makes cbAdTime_SelectedIndexChanged
             // recompute the expiry from now and reset the red colour.
             lbReleaseTime.Text = DateTime.Now.ToString();

@@ -202,7 +202,7 @@ namespace 汽车公告查询软件.CarManager
                     // re-enables the form.
                     if (lbAdTimeOut.ForeColor == Color.Red)//广告已经过期检测
                     {
-                        SetEnabled(true);//只读
+                        SetReadOnly(true);//只读
                         btnSave.Visible = false;
                         btnClose.Location = new Point(476, 445);
                         btnRelease.Visible = true;
@@ -216,7 +216,7 @@ namespace 汽车公告查询软件.CarManager
                 case "info":
                     btnSave.Visible = false;
                     btnClose.Location = new Point(406, 445);
-                    SetEnabled(true);
+                    SetReadOnly(true);
                     break;
                 default:
                     break;
@@ -238,7 +238,7 @@ namespace 汽车公告查询软件.CarManager
         }
 
         //是否只读
-        public void SetEnabled(bool isReadOnly)
+        public void SetReadOnly(bool isReadOnly)
         {
             txtReleaseCompany.ReadOnly = isReadOnly;
             txtReleaseName.ReadOnly = isReadOnly;
@@ -254,7 +254,7 @@ namespace 汽车公告查询软件.CarManager
                 // Each tab's first child is the ChassisControls added by AddTabPage. Any other
                 // control placed first would make this null.
                 ChassisControls chassisControls = (item.Controls[0]) as ChassisControls;
-                chassisControls.Enabled(isReadOnly);
+                chassisControls.SetReadOnly(isReadOnly);
             }
         }
 
@@ -291,7 +291,7 @@ namespace 汽车公告查询软件.CarManager
 
             foreach (TabPage item in tabControl.TabPages)
             {
-                // Same layout rule as SetEnabled. Validation stops at the first empty field and
+                // Same layout rule as SetReadOnly. Validation stops at the first empty field and
                 // names the tab by its tooltip.
                 ChassisControls chassisControls = (item.Controls[0]) as ChassisControls;
                 if (string.IsNullOrEmpty(chassisControls.Power))
@@ -595,7 +595,7 @@ namespace 汽车公告查询软件.CarManager
         /// <param name="e"></param>
         private void btnRelease_Click(object sender, EventArgs e)
         {
-            SetEnabled(false);
+            SetReadOnly(false);
             // Re-release restarts the run from now.
             lbReleaseTime.Text = DateTime.Now.ToString();//发布时间为当前时间
             // Setting index 0 raises SelectedIndexChanged, which recomputes the expiry from the

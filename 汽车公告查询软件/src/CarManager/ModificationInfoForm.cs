@@ -166,7 +166,7 @@ namespace 汽车公告查询软件.CarManager
                     if (this.lbAdTimeOut.ForeColor == Color.Red)
                     {
                         
-                        this.SetEnabled(true);
+                        this.SetReadOnly(true);
                         this.btnSave.Visible = false;
                         this.btnClose.Location = new Point(490, 445);
                         this.btnRelease.Visible = true;
@@ -175,7 +175,7 @@ namespace 汽车公告查询软件.CarManager
                 case "info":
                     this.btnSave.Visible = false;
                     this.btnClose.Location = new Point(406, 445);
-                    this.SetEnabled(true);
+                    this.SetReadOnly(true);
                     break;
                 default:
                     break;
@@ -214,7 +214,7 @@ namespace 汽车公告查询软件.CarManager
         /// 启用禁用控件
         /// </summary>
         /// <param name="isReadOnly">true 禁用 false 启用</param>
-        public void SetEnabled(bool isReadOnly)
+        public void SetReadOnly(bool isReadOnly)
         {
             #region 基本信息
           
@@ -403,7 +403,7 @@ namespace 汽车公告查询软件.CarManager
         /// </summary>
         private void btnRelease_Click(object sender, EventArgs e)
         {
-            this.SetEnabled(false);
+            this.SetReadOnly(false);
             this.lbReleaseTime.Text = DateTime.Now.ToString();
             // This must come after the new release time is set, since the selection handler reads
             // that label.

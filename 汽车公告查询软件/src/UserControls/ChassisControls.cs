@@ -140,7 +140,7 @@ namespace 汽车公告查询软件.UserControls
         /// <summary>
         /// 是否只读
         /// </summary>
-        public new void Enabled(bool isReadOnly)
+        public void SetReadOnly(bool isReadOnly)
         {
             foreach (Control item in Controls)
             {
