@@ -142,7 +142,7 @@ namespace CarNotice.Bal
         /// </summary>
         public List<ReleaseInfo> Search(long? memberId, long? adminId, string releaseCompany, string releaseName, string releasePhone,
             DateTime? beginReleaseTime, DateTime? endReleaseTime, int? isOutTime,
-            string model, int? auditState, ReleaseType? type, int? carType, int pageIndex, int pageSize, out int totalCount,int? carComplaintCount,bool? isTwoASdd,bool? isFreeAd
+            string model, int? auditState, ReleaseType? type, int? carType, int pageIndex, int pageSize, out int totalCount,int? carComplaintCount,bool? hasOutPrice,bool? isFreeAd
             ,bool? isField,bool? isAllShow)
         {
 
@@ -279,7 +279,7 @@ namespace CarNotice.Bal
                 result = result.Where(p => p.CarComplaint.Count >= carComplaintCount);
             }
             // Without the price filter, counting and paging run in the database.
-            if (!isTwoASdd.HasValue)
+            if (!hasOutPrice.HasValue)
             {
                 totalCount = result.Count();
                 result = result.Skip(pageIndex*pageSize).Take(pageSize);
@@ -292,7 +292,7 @@ namespace CarNotice.Bal
                 // The false branch keeps ads where any child has no price, meaning OutPrice "0" or
                 // null, or for modifications an empty or null OutFileUrl. Each of the four queries
                 // runs separately, so one ad can be added more than once.
-                if (!(bool)isTwoASdd)//一口价
+                if (!(bool)hasOutPrice)//一口价
                 {
                     tempList.AddRange(result.Where(a => a.CarInfo.Count(p => p.OutPrice == "0" || p.OutPrice == null) > 0));
                     tempList.AddRange(result.Where(a => a.ChassisInfo.Count(p => p.OutPrice == "0" || p.OutPrice == null) > 0));
@@ -340,7 +340,7 @@ namespace CarNotice.Bal
         /// </summary>
         public List<ReleaseInfo> SearchForAlbum(long? memberId, long? adminId, string releaseCompany, string releaseName, string releasePhone,
            DateTime? beginReleaseTime, DateTime? endReleaseTime, int? isOutTime,
-           string model, int? auditState, ReleaseType? type, int? carType, int pageIndex, int pageSize, out int totalCount, int? carComplaintCount, bool? isTwoASdd, bool? isFreeAd
+           string model, int? auditState, ReleaseType? type, int? carType, int pageIndex, int pageSize, out int totalCount, int? carComplaintCount, bool? hasOutPrice, bool? isFreeAd
            , bool? isField, bool? isAllShow,bool? isLocalImg,bool? isOutLocalImg)
        {
 
@@ -497,7 +497,7 @@ namespace CarNotice.Bal
            #endregion
 
 
-           if (!isTwoASdd.HasValue)
+           if (!hasOutPrice.HasValue)
            {
                totalCount = result.Count();
                result = result.Skip(pageIndex * pageSize).Take(pageSize);
@@ -506,7 +506,7 @@ namespace CarNotice.Bal
            else
            {
                List<ReleaseInfo> tempList = new List<ReleaseInfo>();
-               if (!(bool)isTwoASdd)//一口价
+               if (!(bool)hasOutPrice)//一口价
                {
                    tempList.AddRange(result.Where(a => a.CarInfo.Count(p => p.OutPrice == "0" || p.OutPrice == null) > 0));
                    tempList.AddRange(result.Where(a => a.ChassisInfo.Count(p => p.OutPrice == "0" || p.OutPrice == null) > 0));
@@ -787,12 +787,11 @@ namespace CarNotice.Bal
                     p.Add(Convert.ToDecimal(item.Price));
                 }
 
-                // Despite the name, this holds the lowest price. Example: prices 12.5, 9.8 and 15
-                // give "9.8万".
-                decimal max = p.OrderBy(q => q).First();
+                // The lowest price: prices 12.5, 9.8 and 15 give "9.8万".
+                decimal minPrice = p.OrderBy(q => q).First();
                 // One decimal place followed by the unit 万 (ten thousand yuan). With no match the
                 // method returns the "no quote yet" text below.
-                return max.ToString("0.0") + "万";
+                return minPrice.ToString("0.0") + "万";
             }
             else
             {
