@@ -218,7 +218,7 @@ namespace Tests
                 System.Threading.Thread.Sleep(50);
             }
             Assert.Equal("发布单位DP1", Find(form, "lbReleaseCompany").Text);
-            Assert.Equal("30万", ((CCWin.SkinControl.SkinTextBox)Find(form, "lbPrice_ZC")).Text);
+            Assert.Equal("30万", Find(form, "lbPrice_ZC").Text);
             form.Close();
             Assert.Null(ReleaseAdControl.CarForm);
         }

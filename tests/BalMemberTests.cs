@@ -151,7 +151,7 @@ namespace Tests
             using (var db = new CarNotice_DBEntities())
             {
                 db.ExecuteStoreCommand("insert into MemberPayInfo (MemberId, PaySN, PayTime, PayType, PayMoney, PayState, PayTerminal) values ({0}, {1}, {2}, {3}, {4}, {5}, {6})",
-                    id, "sn", DateTime.Now, 1, 700, 0, 0);
+                    id, "sn", DateTime.Now, (int)MemberPayType.包年, 700, (int)MemberPayState.未缴纳, 0);
             }
             ExpiredVip(id, "|" + (int)VipType.CarOverdue, ReleaseType.Car);
             BalReleaseTests.AddChassisAd(id, "DP1", "厂家");

@@ -26,7 +26,7 @@ namespace Tests
             using (var db = new CarNotice_DBEntities())
             {
                 db.ExecuteStoreCommand("insert into MemberPayInfo (MemberId, PaySN, PayTime, PayType, PayMoney, PayState, Remark, PayMode, PayTerminal) values ({0}, {1}, {2}, {3}, {4}, {5}, {6}, {7}, {8})",
-                    member, paySN, payTime, 2, money, 0, "等待支付", "微信", terminal);
+                    member, paySN, payTime, (int)MemberPayType.半年, money, (int)MemberPayState.未缴纳, "等待支付", "微信", terminal);
             }
         }
 
@@ -49,10 +49,10 @@ namespace Tests
         {
             long other = new BizMemberInfo().Register("1", "pc", "13900000009", "n", "pw", "m", false, "", "").MemberId;
             UnpaidRow(memberId, "A1", 1m, DateTime.Now.AddDays(-3), 0);
-            UnpaidRow(other, "B1", 2m, DateTime.Now, 1);
+            UnpaidRow(other, "B1", 2m, DateTime.Now, (int)PayTerminalType.平台添加);
             UnpaidRow(other, "B2", 3m, DateTime.Now, 0);
             int total;
-            var page = new BizMemberPayInfo().Search(null, "139", null, 0, DateTime.Now.AddDays(-1), null, 0, 1, out total, "微信", null);
+            var page = new BizMemberPayInfo().Search(null, "139", null, (int)MemberPayState.未缴纳, DateTime.Now.AddDays(-1), null, 0, 1, out total, "微信", null);
             Assert.Equal(2, total);
             Assert.Single(page);
             Assert.Equal("B1", new BizMemberPayInfo().Search(null, null, null, null, null, null, "微信", (int)PayTerminalType.平台添加).Single().PaySN);

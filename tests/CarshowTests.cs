@@ -658,7 +658,7 @@ namespace Tests
                             if (++ticks[f] < 4)
                                 continue;
                             name.Text = saveAs;
-                            ((Button)f.AcceptButton).PerformClick();
+                            f.AcceptButton.PerformClick();
                             continue;
                         }
                         Forms.Add(f);
