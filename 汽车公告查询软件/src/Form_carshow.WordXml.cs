@@ -32,14 +32,15 @@ namespace 汽车公告查询软件
                 Directory.CreateDirectory(Form1.docOutputDir);
             var con = "";
             XmlDocument xml = new XmlDocument();
+            string workCopy = Path.Combine(Form1.docOutputDir, textBox_cpxh.Text.Replace("/", "-") + ".xml");
             try
             {
                 // The template is copied to a working file in docOutputDir named after the model
                 // text, overwriting any earlier copy. The relative template path depends on the
                 // current working directory. That copy is loaded here and deleted at the end,
                 // whether or not the save succeeded.
-                File.Copy("模板.xml", Form1.docOutputDir+"\\" + textBox_cpxh.Text.Replace("/", "-") + ".xml", true);
-                xml.Load(Form1.docOutputDir + "\\" + textBox_cpxh.Text.Replace("/", "-") + ".xml");
+                File.Copy("模板.xml", workCopy, true);
+                xml.Load(workCopy);
             }
             catch (Exception e)
             {
@@ -250,8 +251,8 @@ namespace 汽车公告查询软件
             }
 
             //删除xml
-            if(File.Exists(Path.Combine(Form1.docOutputDir, textBox_cpxh.Text.Replace("/", "-") + ".xml")))
-                File.Delete(Path.Combine(Form1.docOutputDir, textBox_cpxh.Text.Replace("/", "-") + ".xml"));
+            if(File.Exists(workCopy))
+                File.Delete(workCopy);
         }
 
         private void xml2word()
