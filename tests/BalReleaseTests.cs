@@ -158,16 +158,19 @@ namespace Tests
         {
             long priced = AddChassisAd(null, "DP1", "甲厂", "10");
             long noPrice = AddChassisAd(null, "DP2", "乙厂");
+            long modification = AddModificationAd(1, "GZ1", "东风");
             using (var db = new CarNotice_DBEntities())
             {
                 db.ChassisInfo.Single(p => p.ReleaseId == priced).OutPrice = "11";
+                db.ReleaseInfo.Single(p => p.ReleaseId == noPrice).ReleaseTime = DateTime.Now.AddDays(-1);
                 db.SaveChanges();
             }
             int total;
-            Func<bool, long[]> search = fixedPrice => new BizReleaseInfo().Search(null, null, null, null, null, null, null, null, null, null,
-                ReleaseType.Chassis, null, 0, 10, out total, null, fixedPrice, null, null, null).Select(p => p.ReleaseId).ToArray();
-            Assert.Equal(new[] { priced }, search(true));
-            Assert.Equal(new[] { noPrice }, search(false));
+            Func<bool, ReleaseType?, long[]> search = (fixedPrice, type) => new BizReleaseInfo().Search(null, null, null, null, null, null, null, null, null, null,
+                type, null, 0, 10, out total, null, fixedPrice, null, null, null).Select(p => p.ReleaseId).ToArray();
+            Assert.Equal(new[] { priced }, search(true, ReleaseType.Chassis));
+            Assert.Equal(new[] { noPrice }, search(false, ReleaseType.Chassis));
+            Assert.Equal(new[] { modification, noPrice }, search(false, null));   // one newest-first list across the types
         }
 
         [Fact]

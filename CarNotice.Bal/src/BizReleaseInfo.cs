@@ -322,8 +322,9 @@ namespace CarNotice.Bal
                     
                 }
                 // Distinct() compares by reference. The context returns one instance per ad, so
-                // this drops ads matched by more than one query above.
-                tempList = tempList.Distinct().ToList();
+                // this drops ads matched by more than one query above, and the four queries'
+                // results are put back in one newest-first order.
+                tempList = tempList.Distinct().OrderByDescending(p => p.ReleaseTime).ToList();
                 // In this branch the whole filtered set is loaded into memory before counting and
                 // paging.
                 totalCount = tempList.Count();
@@ -533,7 +534,7 @@ namespace CarNotice.Bal
                        tempList.AddRange(result.Where(a => a.PartsInfo.Count(p => p.OutPrice == "0" || p.OutPrice == null) == 0));
                    }
                }
-               tempList = tempList.Distinct().ToList();
+               tempList = tempList.Distinct().OrderByDescending(p => p.ReleaseTime).ToList();
                totalCount = tempList.Count();
                tempList = tempList.Skip(pageIndex * pageSize).Take(pageSize).ToList();
                return tempList;
