@@ -187,6 +187,7 @@ namespace Tests
             ReleaseAdControl.ViewForm.Close();
             Assert.Null(ReleaseAdControl.ViewForm);
 
+            ClickQuietly(strip, "btnFreeChessis_Click");      // left open: the paid quotes take its place
             ClickQuietly(strip, "btnNotFreeChessis_Click");   // the member's first trial use
             Assert.False(ReleaseAdControl.ViewForm.IsFree);
             Assert.Equal(2, Rows(ReleaseAdControl.ViewForm));
@@ -196,6 +197,11 @@ namespace Tests
             Assert.Equal(1, Rows(ReleaseAdControl.ModificationForm));
             ReleaseAdControl.ModificationForm.Close();
             Assert.Null(ReleaseAdControl.ModificationForm);
+
+            ClickQuietly(strip, "btnFreeM_Click");
+            ClickQuietly(strip, "btnNotFreeM_Click");         // first trial use of the modification quotes
+            Assert.False(ReleaseAdControl.ModificationForm.IsFree);
+            ReleaseAdControl.ModificationForm.Close();
 
             ClickQuietly(strip, "btnPartsClick_Click");
             Assert.Equal(2, Rows(ReleaseAdControl.PartsForm));

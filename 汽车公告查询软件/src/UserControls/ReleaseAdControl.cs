@@ -731,6 +731,10 @@ namespace 汽车公告查询软件.UserControls
         {
             if (lbChassisModelCount.Text != "0条")
             {
+                if (ViewForm != null && !ViewForm.IsFree)
+                {
+                    ViewForm.Close();
+                }
                 if (ViewForm == null)
                 {
                     ViewForm = new ViewChassisForm(ChassisInfoModel, true);
@@ -762,6 +766,10 @@ namespace 汽车公告查询软件.UserControls
             {
                 if (lbChassisModelFreeCount.Text != "0条")
                 {
+                    if (ViewForm != null && ViewForm.IsFree)
+                    {
+                        ViewForm.Close();
+                    }
                     if (ViewForm == null)
                     {
                         ViewForm = new ViewChassisForm(ChassisInfoModel, false);
@@ -785,6 +793,10 @@ namespace 汽车公告查询软件.UserControls
         {
             if (lbModificationModelCount.Text != "0条")
             {
+                if (ModificationForm != null && !ModificationForm.IsFree)
+                {
+                    ModificationForm.Close();
+                }
                 if (ModificationForm == null)
                 {
                     ModificationForm = new ViewModificationForm(ModificationManufactor, PartsModel, true);
@@ -816,6 +828,10 @@ namespace 汽车公告查询软件.UserControls
             {
                 if (lbModificationFreeModelCount.Text != "0条")
                 {
+                    if (ModificationForm != null && ModificationForm.IsFree)
+                    {
+                        ModificationForm.Close();
+                    }
                     if (ModificationForm == null)
                     {
                         ModificationForm = new ViewModificationForm(ModificationManufactor, PartsModel, false);
