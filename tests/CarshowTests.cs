@@ -401,6 +401,22 @@ namespace Tests
         }
 
         [Fact]
+        public void ExportsToWordValuesWithAmpersandsAndAngleBrackets()
+        {
+            Exec("update clcp set 产品商标 = @value", "东风&A牌");
+            Exec("update chpdpk set 产品名称 = @value", "载货<汽车>底盘");
+            Form car = Open();
+            string doc = Path.Combine(work, "符号.doc");
+            using (new Answerer(doc))
+                Get<Button>(car, "button_saveword").PerformClick();
+
+            XNamespace w = "http://schemas.microsoft.com/office/word/2003/wordml";
+            string[] texts = XDocument.Load(doc).Descendants(w + "t").Select(t => t.Value).ToArray();
+            Assert.Contains("产品商标：东风&A牌", texts);
+            Assert.Contains("底盘名称：载货<汽车>底盘", texts);
+        }
+
+        [Fact]
         public void ExportsWithoutAPhoto()
         {
             Exec("update clcp set 照片 = @value", DBNull.Value);

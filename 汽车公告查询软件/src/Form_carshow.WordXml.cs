@@ -1,6 +1,7 @@
 using System;
 using System.Data.SQLite;
 using System.IO;
+using System.Security;
 using System.Text;
 using System.Windows.Forms;
 using CarNotice.Bal;
@@ -47,8 +48,8 @@ namespace 汽车公告查询软件
                 MessageBox.Show("错误:" + e.Message);
                 return;
             }
-            // Filling works on the raw markup string, so every value lands in the XML exactly as
-            // typed or stored. Assigning it back to xml.InnerXml below parses the whole string again.
+            // Filling works on the raw markup string, so every value is escaped as XML text first.
+            // Assigning it back to xml.InnerXml below parses the whole string again.
             con = xml.InnerXml.ToString();
 
             Byte[] bytes = GetBytesByImage(pictureBox1);
@@ -59,39 +60,39 @@ namespace 汽车公告查询软件
             con = con.Replace("{pic}", base64);
 
             //替换内容
-            con = con.Replace("{title}",textBox_cpxh.Text.Trim());
+            con = con.Replace("{title}",SecurityElement.Escape(textBox_cpxh.Text.Trim()));
             // Both arms of each conditional give the trimmed text, so an empty field simply clears
             // its placeholder.
-            con = con.Replace("{cpsb}", textBox_cpsb.Text.Trim() != "" ? textBox_cpsb.Text.Trim() : "");
-            con = con.Replace("{pc}", textBox_pc.Text.Trim() != "" ? textBox_pc.Text.Trim() : "");
-            con = con.Replace("{cpmc}", cpmc.Trim() != "" ? cpmc.Trim() : "");
-            con = con.Replace("{cpxh}", textBox_cpxh.Text.Trim() != "" ? textBox_cpxh.Text.Trim() : "");
-            con = con.Replace("{zzl}", textBox_zzl.Text.Trim() != "" ? textBox_zzl.Text.Trim() : "");
-            con = con.Replace("{gtrj}", gtrj.Trim() != "" ? gtrj.Trim() : "");
-            con = con.Replace("{edzl}", textBox_edzl.Text.Trim() != "" ? textBox_edzl.Text.Trim() : "");
+            con = con.Replace("{cpsb}", SecurityElement.Escape(textBox_cpsb.Text.Trim() != "" ? textBox_cpsb.Text.Trim() : ""));
+            con = con.Replace("{pc}", SecurityElement.Escape(textBox_pc.Text.Trim() != "" ? textBox_pc.Text.Trim() : ""));
+            con = con.Replace("{cpmc}", SecurityElement.Escape(cpmc.Trim() != "" ? cpmc.Trim() : ""));
+            con = con.Replace("{cpxh}", SecurityElement.Escape(textBox_cpxh.Text.Trim() != "" ? textBox_cpxh.Text.Trim() : ""));
+            con = con.Replace("{zzl}", SecurityElement.Escape(textBox_zzl.Text.Trim() != "" ? textBox_zzl.Text.Trim() : ""));
+            con = con.Replace("{gtrj}", SecurityElement.Escape(gtrj.Trim() != "" ? gtrj.Trim() : ""));
+            con = con.Replace("{edzl}", SecurityElement.Escape(textBox_edzl.Text.Trim() != "" ? textBox_edzl.Text.Trim() : ""));
             // Joins length, width and height with "×". For example, 5990, 2100 and 2650 give
             // "5990×2100×2650". When all three fields are empty the result is "××", not an empty
             // string.
             String ckg = (textBox_c.Text.Trim() != "" ? textBox_c.Text.Trim() : "") + "×";
             ckg += (textBox_k.Text.Trim() != "" ? textBox_k.Text.Trim() : "") + "×";
             ckg += textBox_g.Text.Trim() != "" ? textBox_g.Text.Trim() : "";
-            con = con.Replace("{ckg}",ckg);
-            con = con.Replace("{zbzl}", textBox_zbzl.Text.Trim() != "" ? textBox_zbzl.Text.Trim() : "");
+            con = con.Replace("{ckg}",SecurityElement.Escape(ckg));
+            con = con.Replace("{zbzl}", SecurityElement.Escape(textBox_zbzl.Text.Trim() != "" ? textBox_zbzl.Text.Trim() : ""));
             String hckg = (textBox_hc.Text.Trim() != "" ? textBox_hc.Text.Trim() : "") + "×";
             hckg += (textBox_hk.Text.Trim() != "" ? textBox_hk.Text.Trim() : "") + "×";
             hckg += textBox_hg.Text.Trim() != "" ? textBox_hg.Text.Trim() : "";
-            con = con.Replace("{hckg}",hckg);
-            con = con.Replace("{edzk}", textBox_edzk.Text.Trim() != "" ? textBox_edzk.Text.Trim() : "");
-            con = con.Replace("{gczl}", textBox_gczl.Text.Trim() != "" ? textBox_gczl.Text.Trim() : "");
-            con = con.Replace("{qpck}", textBox_zcrs.Text.Trim() != "" ? textBox_zcrs.Text.Trim() : "");
-            con = con.Replace("{zaizl}", textBox_zaizl.Text.Trim() != "" ? textBox_zaizl.Text.Trim() : "");
-            con = con.Replace("{jjlqj}", textBox_jjlq.Text.Trim() != "" ? textBox_jjlq.Text.Trim() : "");
-            con = con.Replace("{qxhx}", textBox_qxhx.Text.Trim() != "" ? textBox_qxhx.Text.Trim() : "");
-            con = con.Replace("{zs}", textBox_zs.Text.Trim() != "" ? textBox_zs.Text.Trim() : "");
-            con = con.Replace("{zj}", textBox_zj.Text.Trim() != "" ? textBox_zj.Text.Trim() : "");
-            con = con.Replace("{zh}", textBox_zh.Text.Trim() != "" ? textBox_zh.Text.Trim() : "");
-            con = con.Replace("{zgcs}", textBox_zgcs.Text.Trim() != "" ? textBox_zgcs.Text.Trim() : "");
-            con = con.Replace("{qt}", textBox_qt.Text.Trim() != "" ? textBox_qt.Text.Trim() : "");
+            con = con.Replace("{hckg}",SecurityElement.Escape(hckg));
+            con = con.Replace("{edzk}", SecurityElement.Escape(textBox_edzk.Text.Trim() != "" ? textBox_edzk.Text.Trim() : ""));
+            con = con.Replace("{gczl}", SecurityElement.Escape(textBox_gczl.Text.Trim() != "" ? textBox_gczl.Text.Trim() : ""));
+            con = con.Replace("{qpck}", SecurityElement.Escape(textBox_zcrs.Text.Trim() != "" ? textBox_zcrs.Text.Trim() : ""));
+            con = con.Replace("{zaizl}", SecurityElement.Escape(textBox_zaizl.Text.Trim() != "" ? textBox_zaizl.Text.Trim() : ""));
+            con = con.Replace("{jjlqj}", SecurityElement.Escape(textBox_jjlq.Text.Trim() != "" ? textBox_jjlq.Text.Trim() : ""));
+            con = con.Replace("{qxhx}", SecurityElement.Escape(textBox_qxhx.Text.Trim() != "" ? textBox_qxhx.Text.Trim() : ""));
+            con = con.Replace("{zs}", SecurityElement.Escape(textBox_zs.Text.Trim() != "" ? textBox_zs.Text.Trim() : ""));
+            con = con.Replace("{zj}", SecurityElement.Escape(textBox_zj.Text.Trim() != "" ? textBox_zj.Text.Trim() : ""));
+            con = con.Replace("{zh}", SecurityElement.Escape(textBox_zh.Text.Trim() != "" ? textBox_zh.Text.Trim() : ""));
+            con = con.Replace("{zgcs}", SecurityElement.Escape(textBox_zgcs.Text.Trim() != "" ? textBox_zgcs.Text.Trim() : ""));
+            con = con.Replace("{qt}", SecurityElement.Escape(textBox_qt.Text.Trim() != "" ? textBox_qt.Text.Trim() : ""));
 
             try
             {
@@ -109,27 +110,27 @@ namespace 汽车公告查询软件
                     {
                         while (reader.Read())
                         {
-                            con = con.Replace("{dpxh}", !reader.IsDBNull(0) ? reader.GetString(0) : "");
-                            con = con.Replace("{dpmc}", !reader.IsDBNull(1) ? reader.GetString(1) : "");
-                            con = con.Replace("{dppp}", !reader.IsDBNull(2) ? reader.GetString(2) : "");
-                            con = con.Replace("{dpqy}", !reader.IsDBNull(3) ? reader.GetString(3) : "");
+                            con = con.Replace("{dpxh}", SecurityElement.Escape(!reader.IsDBNull(0) ? reader.GetString(0) : ""));
+                            con = con.Replace("{dpmc}", SecurityElement.Escape(!reader.IsDBNull(1) ? reader.GetString(1) : ""));
+                            con = con.Replace("{dppp}", SecurityElement.Escape(!reader.IsDBNull(2) ? reader.GetString(2) : ""));
+                            con = con.Replace("{dpqy}", SecurityElement.Escape(!reader.IsDBNull(3) ? reader.GetString(3) : ""));
                             string dpckg = (!reader.IsDBNull(4) ? reader.GetString(4) : "") + "×";
                             dpckg += (!reader.IsDBNull(5) ? reader.GetString(5) : "") + "×";
                             dpckg += !reader.IsDBNull(6) ? reader.GetString(6) : "";
-                            con = con.Replace("{dp_ckg}", dpckg);
-                            con = con.Replace("{dp_lts}", !reader.IsDBNull(7) ? reader.GetString(7) : "");
-                            con = con.Replace("{dp_jjlqj}", !reader.IsDBNull(8) ? reader.GetString(8) : "");
-                            con = con.Replace("{dp_ltgg}", !reader.IsDBNull(9) ? reader.GetString(9) : "");
-                            con = con.Replace("{dp_thps}", !reader.IsDBNull(10) ? reader.GetString(10) : "");
-                            con = con.Replace("{dp_qlj}", !reader.IsDBNull(11) ? reader.GetString(11) : "");
+                            con = con.Replace("{dp_ckg}", SecurityElement.Escape(dpckg));
+                            con = con.Replace("{dp_lts}", SecurityElement.Escape(!reader.IsDBNull(7) ? reader.GetString(7) : ""));
+                            con = con.Replace("{dp_jjlqj}", SecurityElement.Escape(!reader.IsDBNull(8) ? reader.GetString(8) : ""));
+                            con = con.Replace("{dp_ltgg}", SecurityElement.Escape(!reader.IsDBNull(9) ? reader.GetString(9) : ""));
+                            con = con.Replace("{dp_thps}", SecurityElement.Escape(!reader.IsDBNull(10) ? reader.GetString(10) : ""));
+                            con = con.Replace("{dp_qlj}", SecurityElement.Escape(!reader.IsDBNull(11) ? reader.GetString(11) : ""));
                             // Column 13 is the fuel type and column 12 the rear track. These two
                             // are read out of index order, so keep the indexes tied to the select
                             // list, not to line order.
-                            con = con.Replace("{dp_rlzl}", !reader.IsDBNull(13) ? reader.GetString(13) : "");
-                            con = con.Replace("{dp_hlj}", !reader.IsDBNull(12) ? reader.GetString(12) : "");
-                            con = con.Replace("{pfbz}", !reader.IsDBNull(14) ? reader.GetString(14) : "");
+                            con = con.Replace("{dp_rlzl}", SecurityElement.Escape(!reader.IsDBNull(13) ? reader.GetString(13) : ""));
+                            con = con.Replace("{dp_hlj}", SecurityElement.Escape(!reader.IsDBNull(12) ? reader.GetString(12) : ""));
+                            con = con.Replace("{pfbz}", SecurityElement.Escape(!reader.IsDBNull(14) ? reader.GetString(14) : ""));
 
-                            var tmpstr = !reader.IsDBNull(15) ? reader.GetString(15) : "";
+                            var tmpstr = SecurityElement.Escape(!reader.IsDBNull(15) ? reader.GetString(15) : "");
                             // Splitting on newline closes the current text run and paragraph and
                             // opens a new paragraph with the same left alignment, 宋体 font and size
                             // 18. A multi-line database value then shows as separate lines in the
@@ -137,15 +138,15 @@ namespace 汽车公告查询软件
                             tmpstr = tmpstr.Replace("\n", "</w:t></w:r></w:p><w:p wsp:rsidR=\"00151ECB\" wsp:rsidRPr=\"00E82B07\" wsp:rsidRDefault=\"00666AF3\" wsp:rsidP=\"00151ECB\"><w:pPr><w:jc w:val=\"left\"/><w:rPr><w:rFonts w:ascii=\"宋体\" w:h-ansi=\"宋体\"/><wx:font wx:val=\"宋体\"/><w:sz w:val=\"18\"/></w:rPr></w:pPr><w:r><w:rPr><w:rFonts w:ascii=\"宋体\" w:h-ansi=\"宋体\"/><wx:font wx:val=\"宋体\"/><w:sz w:val=\"18\"/></w:rPr><w:t>");
                             con = con.Replace("{fdj}", tmpstr);
 
-                            tmpstr = !reader.IsDBNull(16) ? reader.GetString(16) : "";
+                            tmpstr = SecurityElement.Escape(!reader.IsDBNull(16) ? reader.GetString(16) : "");
                             tmpstr = tmpstr.Replace("\n", "</w:t></w:r></w:p><w:p wsp:rsidR=\"00151ECB\" wsp:rsidRPr=\"00E82B07\" wsp:rsidRDefault=\"00666AF3\" wsp:rsidP=\"00151ECB\"><w:pPr><w:jc w:val=\"left\"/><w:rPr><w:rFonts w:ascii=\"宋体\" w:h-ansi=\"宋体\"/><wx:font wx:val=\"宋体\"/><w:sz w:val=\"18\"/></w:rPr></w:pPr><w:r><w:rPr><w:rFonts w:ascii=\"宋体\" w:h-ansi=\"宋体\"/><wx:font wx:val=\"宋体\"/><w:sz w:val=\"18\"/></w:rPr><w:t>");
                             con = con.Replace("{fdjqy}",tmpstr);
 
-                            tmpstr = !reader.IsDBNull(17) ? reader.GetString(17) : "";
+                            tmpstr = SecurityElement.Escape(!reader.IsDBNull(17) ? reader.GetString(17) : "");
                             tmpstr = tmpstr.Replace("\n", "</w:t></w:r></w:p><w:p wsp:rsidR=\"00151ECB\" wsp:rsidRPr=\"00E82B07\" wsp:rsidRDefault=\"00666AF3\" wsp:rsidP=\"00151ECB\"><w:pPr><w:jc w:val=\"left\"/><w:rPr><w:rFonts w:ascii=\"宋体\" w:h-ansi=\"宋体\"/><wx:font wx:val=\"宋体\"/><w:sz w:val=\"18\"/></w:rPr></w:pPr><w:r><w:rPr><w:rFonts w:ascii=\"宋体\" w:h-ansi=\"宋体\"/><wx:font wx:val=\"宋体\"/><w:sz w:val=\"18\"/></w:rPr><w:t>");
                             con = con.Replace("{fdjpl}", tmpstr);
 
-                            tmpstr = !reader.IsDBNull(18) ? reader.GetString(18) : "";
+                            tmpstr = SecurityElement.Escape(!reader.IsDBNull(18) ? reader.GetString(18) : "");
                             tmpstr = tmpstr.Replace("\n", "</w:t></w:r></w:p><w:p wsp:rsidR=\"00151ECB\" wsp:rsidRPr=\"00E82B07\" wsp:rsidRDefault=\"00666AF3\" wsp:rsidP=\"00151ECB\"><w:pPr><w:jc w:val=\"left\"/><w:rPr><w:rFonts w:ascii=\"宋体\" w:h-ansi=\"宋体\"/><wx:font wx:val=\"宋体\"/><w:sz w:val=\"18\"/></w:rPr></w:pPr><w:r><w:rPr><w:rFonts w:ascii=\"宋体\" w:h-ansi=\"宋体\"/><wx:font wx:val=\"宋体\"/><w:sz w:val=\"18\"/></w:rPr><w:t>");
                             con = con.Replace("{fdjgl}", tmpstr);
                         }
@@ -161,19 +162,19 @@ namespace 汽车公告查询软件
                         con = con.Replace("{dpmc}", "");
                         con = con.Replace("{dppp}", "");
                         con = con.Replace("{dpqy}", "");
-                        con = con.Replace("{dp_ckg}", textBox_c.Text + "×" + textBox_k.Text + "×" + textBox_g.Text);
-                        con = con.Replace("{dp_lts}", textBox_lts.Text);
-                        con = con.Replace("{dp_jjlqj}", textBox_jjlq.Text);
-                        con = con.Replace("{dp_ltgg}", textBox_ltgg.Text);
-                        con = con.Replace("{dp_thps}", textBox_thps.Text);
-                        con = con.Replace("{dp_qlj}", textBox_qlj.Text);
-                        con = con.Replace("{dp_rlzl}", rlzl);
-                        con = con.Replace("{dp_hlj}", textBox_hlj.Text);
-                        con = con.Replace("{pfbz}", yjbz);
-                        con = con.Replace("{fdj}", textBox_fdjxh.Text);
-                        con = con.Replace("{fdjqy}", textBox_fdjqy.Text);
-                        con = con.Replace("{fdjpl}", textBox_fdjpl.Text);
-                        con = con.Replace("{fdjgl}", textBox_fdjgl.Text);
+                        con = con.Replace("{dp_ckg}", SecurityElement.Escape(textBox_c.Text + "×" + textBox_k.Text + "×" + textBox_g.Text));
+                        con = con.Replace("{dp_lts}", SecurityElement.Escape(textBox_lts.Text));
+                        con = con.Replace("{dp_jjlqj}", SecurityElement.Escape(textBox_jjlq.Text));
+                        con = con.Replace("{dp_ltgg}", SecurityElement.Escape(textBox_ltgg.Text));
+                        con = con.Replace("{dp_thps}", SecurityElement.Escape(textBox_thps.Text));
+                        con = con.Replace("{dp_qlj}", SecurityElement.Escape(textBox_qlj.Text));
+                        con = con.Replace("{dp_rlzl}", SecurityElement.Escape(rlzl));
+                        con = con.Replace("{dp_hlj}", SecurityElement.Escape(textBox_hlj.Text));
+                        con = con.Replace("{pfbz}", SecurityElement.Escape(yjbz));
+                        con = con.Replace("{fdj}", SecurityElement.Escape(textBox_fdjxh.Text));
+                        con = con.Replace("{fdjqy}", SecurityElement.Escape(textBox_fdjqy.Text));
+                        con = con.Replace("{fdjpl}", SecurityElement.Escape(textBox_fdjpl.Text));
+                        con = con.Replace("{fdjgl}", SecurityElement.Escape(textBox_fdjgl.Text));
                     }
                     reader.Close();
                 }
@@ -184,19 +185,19 @@ namespace 汽车公告查询软件
                 con = con.Replace("{dpmc}", "");
                 con = con.Replace("{dppp}", "");
                 con = con.Replace("{dpqy}", "");
-                con = con.Replace("{dp_ckg}", textBox_c.Text + "×" + textBox_k.Text + "×" + textBox_g.Text);
-                con = con.Replace("{dp_lts}", textBox_lts.Text);
-                con = con.Replace("{dp_jjlqj}", textBox_jjlq.Text);
-                con = con.Replace("{dp_ltgg}", textBox_ltgg.Text);
-                con = con.Replace("{dp_thps}", textBox_thps.Text);
-                con = con.Replace("{dp_qlj}", textBox_qlj.Text);
-                con = con.Replace("{dp_rlzl}", rlzl);
-                con = con.Replace("{dp_hlj}", textBox_hlj.Text);
-                con = con.Replace("{pfbz}", yjbz);
-                con = con.Replace("{fdj}", textBox_fdjxh.Text);
-                con = con.Replace("{fdjqy}", textBox_fdjqy.Text);
-                con = con.Replace("{fdjpl}", textBox_fdjpl.Text);
-                con = con.Replace("{fdjgl}", textBox_fdjgl.Text);
+                con = con.Replace("{dp_ckg}", SecurityElement.Escape(textBox_c.Text + "×" + textBox_k.Text + "×" + textBox_g.Text));
+                con = con.Replace("{dp_lts}", SecurityElement.Escape(textBox_lts.Text));
+                con = con.Replace("{dp_jjlqj}", SecurityElement.Escape(textBox_jjlq.Text));
+                con = con.Replace("{dp_ltgg}", SecurityElement.Escape(textBox_ltgg.Text));
+                con = con.Replace("{dp_thps}", SecurityElement.Escape(textBox_thps.Text));
+                con = con.Replace("{dp_qlj}", SecurityElement.Escape(textBox_qlj.Text));
+                con = con.Replace("{dp_rlzl}", SecurityElement.Escape(rlzl));
+                con = con.Replace("{dp_hlj}", SecurityElement.Escape(textBox_hlj.Text));
+                con = con.Replace("{pfbz}", SecurityElement.Escape(yjbz));
+                con = con.Replace("{fdj}", SecurityElement.Escape(textBox_fdjxh.Text));
+                con = con.Replace("{fdjqy}", SecurityElement.Escape(textBox_fdjqy.Text));
+                con = con.Replace("{fdjpl}", SecurityElement.Escape(textBox_fdjpl.Text));
+                con = con.Replace("{fdjgl}", SecurityElement.Escape(textBox_fdjgl.Text));
             }
             //查询并插入批量附加说明
             string wordset = "";
